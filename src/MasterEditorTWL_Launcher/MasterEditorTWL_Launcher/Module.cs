@@ -1,0 +1,997 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Windows.Forms;
+using System.Threading;
+using System.Xml;
+using System.Runtime.CompilerServices;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.InteropServices;
+using System.Security;
+using MasterEditorTWL;
+
+internal partial class Module1
+{
+    [FixedAddressValueType]
+    internal static int domainUnloadHandled;
+
+    [FixedAddressValueType]
+    internal static Progress.State firstInitState;
+
+    [FixedAddressValueType]
+    internal static bool initFlag;
+
+    [FixedAddressValueType]
+    internal static Progress.State secondInitState;
+
+    [FixedAddressValueType]
+    internal static int unloadRegistered;
+
+    [FixedAddressValueType]
+    internal static Progress.State thirdInitState;
+
+    [FixedAddressValueType]
+    internal static Progress.State fourthInitState;
+
+    [FixedAddressValueType]
+    internal static uint __exit_list_size_app_domain;
+
+    [FixedAddressValueType]
+    internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+
+    [FixedAddressValueType]
+    internal static unsafe delegate*<void>* __onexitend_app_domain;
+
+    [FixedAddressValueType]
+    internal static unsafe void* lockHandle;
+
+    [FixedAddressValueType]
+    internal static int lockRefCount;
+
+    // External Methodss
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void* _getFiberPtrId();
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void _amsg_exit(int p0);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void __security_init_cookie();
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void Sleep(uint p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void ff(string p0, System.Exception p1);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void ff(string p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void fg();
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void fh(System.Exception p0, System.Exception p1);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void fi(System.EventHandler p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void _cexit();
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void* _encode_pointer(void*p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void* _decode_pointer(void*p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void* _encoded_null();
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int fclose(_iobuf* p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int fopen_s(_iobuf**p0, sbyte* p1, sbyte* p2);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int ftell(_iobuf* p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern uint fread(void* p0, uint p1, uint p2, _iobuf* p3);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int fseek(_iobuf* p0, int p1, int p2);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void __CxxUnregisterExceptionObject(void* p0, int p1);
+
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern int __CxxQueryExceptionSize();
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int __CxxDetectRethrow(void* p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int __CxxRegisterExceptionObject(void* p0, void* p1);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern uint strlen(sbyte* p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void* memcpy(void* p0, void* p1, uint p2);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int memcmp(void* p0, void* p1, uint p2);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int ACSign_Decrypto(void*p0, void*p1, void*p2, int p3);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int ACSign_Encrypto(void*p0, void*p1, void*p2, int p3);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int ACSign_DigestUnit(void*p0, void*p1, uint p2);
+
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern uint fwrite(void* p0, uint p1, uint p2, _iobuf* p3);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void delete(void* p0);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void* memset(void* p0, int p1, uint p2);
+
+    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void* @new(uint p0);
+
+    // Methods
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool HasDllMainReason()
+    {
+        return __native_dllmain_reason != uint.MaxValue;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsProcessAttach()
+    {
+        return __native_dllmain_reason == 1u;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool IsProcessDetach()
+    {
+        return __native_dllmain_reason == 0u;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool HasVcclritReason()
+    {
+        return __native_vcclrit_reason != uint.MaxValue;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool CanInitialize()
+    {
+        bool target;
+
+        target = __native_dllmain_reason == uint.MaxValue;
+        if (target)
+        {
+            return true;
+        }
+
+        bool target2;
+
+        target2 = __native_vcclrit_reason != uint.MaxValue;
+        if (target2)
+        {
+            return true;
+        }
+
+        return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
+    }
+
+    internal static unsafe int KeepAliveCallback(void* cookie)
+    {
+        GC.KeepAlive(int.MaxValue);
+        return 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool NeedsInitialization()
+    {
+        return (cs() && !bc) || (ct() && !be && __native_startup_state == __enative_startup_state.__uninitialized);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool GetStartupFlag()
+    {
+        return bd;
+    }
+
+    internal static void ResetUnloadRegistered()
+    {
+        unloadRegistered = 0;
+    }
+
+    internal static void ResetDomainUnloadHandled()
+    {
+        domainUnloadHandled = 0;
+    }
+
+    internal static void ResetInitFlag()
+    {
+        initFlag = false;
+    }
+
+    internal static void ResetThirdInitState()
+    {
+        thirdInitState = Progress.State.Undone;
+    }
+
+    internal static void ResetSecondInitState()
+    {
+        secondInitState = Progress.State.Undone;
+    }
+
+    internal static void ResetFourthInitState()
+    {
+        fourthInitState = Progress.State.Undone;
+    }
+
+    internal static void ResetFirstInitState()
+    {
+        firstInitState = Progress.State.Undone;
+    }
+
+    internal static unsafe void InitializeDefaultDomain(LanguageSupport* languageSupport)
+    {
+        StoreMessage((__GCHandle*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        cw();
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe void RegisterUnloadEvents(LanguageSupport* languageSupport)
+    {
+        StoreMessage((__GCHandle*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
+        fi(DomainUnload);
+    }
+
+    internal static void RunAppExitCallbacks()
+    {
+        _app_exit_callback();
+    }
+
+    internal static unsafe int DefaultDomainExit(void* cookie)
+    {
+        _exit_callback();
+        bc = false;
+        if (bn)
+        {
+            _cexit();
+            __native_startup_state = __enative_startup_state.__uninitialized;
+            bn = false;
+        }
+
+        be = false;
+        return 0;
+    }
+
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    [PrePrepareMethod]
+    internal static void DomainUnload(object source, System.EventArgs arguments)
+    {
+        if (unloadRegistered != 0 && Interlocked.Exchange(ref domainUnloadHandled, 1) == 0)
+        {
+            bool target;
+
+            target = Interlocked.Decrement(ref bf) == 0;
+            _app_exit_callback();
+            if (target)
+            {
+                dn();
+            }
+        }
+    }
+
+    [DebuggerStepThrough]
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    internal static unsafe void Cleanup(LanguageSupport* languageSupport, Exception innerException)
+    {
+        try
+        {
+            bool target;
+
+            target = Interlocked.Decrement(ref bf) == 0;
+            RunAppExitCallbacks();
+            if (target)
+            {
+                dn();
+            }
+        }
+        catch (Exception exData)
+        {
+            fh(innerException, exData);
+        }
+        catch
+        {
+            fh(innerException, null);
+        }
+    }
+
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    [DebuggerStepThrough]
+    internal static unsafe void Initialize(LanguageSupport* languageSupport)
+    {
+        bool valueSource = false;
+        RuntimeHelpers.PrepareConstrainedRegions();
+        try
+        {
+            StoreMessage((__GCHandle*)languageSupport, "The C++ module failed to load.\n");
+            RuntimeHelpers.PrepareConstrainedRegions();
+            try
+            {
+            }
+            finally
+            {
+                Interlocked.Increment(ref bf);
+                valueSource = true;
+            }
+
+            dk(languageSupport);
+        }
+        catch (Exception ex)
+        {
+            if (valueSource)
+            {
+                Cleanup(languageSupport, ex);
+            }
+
+            ff(LoadMessage((__GCHandle*)languageSupport), ex);
+        }
+        catch
+        {
+            if (valueSource)
+            {
+                Cleanup(languageSupport, null);
+            }
+
+            ff(LoadMessage((__GCHandle*)languageSupport), null);
+        }
+    }
+
+    internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* languageSupport)
+    {
+        AllocHandle((__GCHandle*)languageSupport);
+        return languageSupport;
+    }
+
+    internal static unsafe void DestructLanguageSupport(LanguageSupport* languageSupport)
+    {
+        FreeHandle((__GCHandle*)languageSupport);
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe __GCHandle* AllocHandle(__GCHandle* handle)
+    {
+        IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
+        *(void**)handle = intPtr.ToPointer();
+        return handle;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe void FreeHandle(__GCHandle* handle)
+    {
+        IntPtr value = new IntPtr(*(void**)handle);
+        GCHandle gCHandle = (GCHandle)value;
+        gCHandle.Free();
+        *(void**)handle = null;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe __GCHandle* StoreMessage(__GCHandle* handle, string value)
+    {
+        IntPtr value2 = new IntPtr(*(void**)handle);
+        GCHandle gCHandle = (GCHandle)value2;
+        gCHandle.Target = value;
+        return handle;
+    }
+
+    internal static unsafe string LoadMessage(__GCHandle* handle)
+    {
+        IntPtr value = new IntPtr(*(void**)handle);
+        GCHandle gCHandle = (GCHandle)value;
+        return (string)gCHandle.Target;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe ValueType GetLockHandle()
+    {
+        if (lockHandle != null)
+        {
+            IntPtr value = new IntPtr(lockHandle);
+            return (ValueType)GCHandle.FromIntPtr(value);
+        }
+
+        return null;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe void SetLockObject(object value)
+    {
+        lockHandle = null;
+        ea(value);
+    }
+
+    [DebuggerStepThrough]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool HasLockObject()
+    {
+        return eb() != null;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe void AddLockRef()
+    {
+        if (!HasLockObject())
+        {
+            object objectValue = new object();
+            lockHandle = null;
+            ea(objectValue);
+            lockRefCount = 0;
+        }
+
+        lockRefCount = lockRefCount + 1;
+    }
+
+    [DebuggerStepThrough]
+    internal static void ReleaseLockRef()
+    {
+        lockRefCount = lockRefCount - 1;
+        if (lockRefCount == 0)
+        {
+            ec();
+        }
+    }
+
+    [DebuggerStepThrough]
+    internal static void EnterLock()
+    {
+        Monitor.Enter(eb());
+    }
+
+    [DebuggerStepThrough]
+    internal static void ExitLock()
+    {
+        Monitor.Exit(eb());
+    }
+
+    [DebuggerStepThrough]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool TryEnterLock()
+    {
+        bool result = false;
+        if (HasLockObject())
+        {
+            Monitor.Enter(eb());
+            result = true;
+        }
+
+        return result;
+    }
+
+    [DebuggerStepThrough]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool TryExitLock()
+    {
+        bool result = false;
+        if (HasLockObject())
+        {
+            Monitor.Exit(eb());
+            result = true;
+        }
+
+        return result;
+    }
+
+    [DebuggerStepThrough]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool AcquireLockRef()
+    {
+        AddLockRef();
+        return HasLockObject();
+    }
+
+    [DebuggerStepThrough]
+    internal static void RemoveLockRef()
+    {
+        lockRefCount = lockRefCount - 1;
+        if (lockRefCount == 0)
+        {
+            ec();
+        }
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe int _initatexit_m()
+    {
+        bool result = true;
+        int result2 = 0;
+        if (AcquireLockRef() == result)
+        {
+            IntPtr intPtr = Marshal.AllocHGlobal(128);
+            bs = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+            bt = bs;
+            br = 32u;
+            result2 = 1;
+        }
+
+        return result2;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe int _initatexit_app_domain()
+    {
+        bool flag = true;
+        if (AcquireLockRef() == flag)
+        {
+            IntPtr intPtr = Marshal.AllocHGlobal(128);
+            __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+            __onexitend_app_domain = __onexitbegin_app_domain;
+            __exit_list_size_app_domain = 32u;
+        }
+
+        return 1;
+    }
+
+    [DebuggerStepThrough]
+    internal static ModuleHandle GetThisModuleHandle()
+    {
+        return typeof(ThisModule).Module.ModuleHandle;
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe delegate*<void*> ResolveFunctionPointer(delegate*<void*> methodToken)
+    {
+        IntPtr functionPointer = GetThisModuleHandle().ResolveMethodHandle((int)(void*)methodToken).GetFunctionPointer();
+        return (delegate*<void*>)functionPointer.ToPointer();
+    }
+
+    internal static unsafe void BuildCrc16Table(ushort* table)
+    {
+        ushort num = 0;
+        while (num < 256)
+        {
+            ushort num2 = (ushort)(num << 8);
+            ushort num3 = 0;
+            while (num3 < 8)
+            {
+                if (0 != (num2 & 32768))
+                {
+                    num2 = (ushort)((num2 << 1) ^ 4129);
+                }
+                else
+                {
+                    num2 <<= 1;
+                }
+
+                num3 = (ushort)(num3 + 1);
+            }
+
+            *table = num2;
+            table++;
+            num = (ushort)(num + 1);
+        }
+    }
+
+    /// <summary>
+    /// Launcher メイン
+    /// </summary>
+    [STAThread]
+    internal static int main(string[] args)
+    {
+        int ret = 0;
+        Application.EnableVisualStyles();
+        Application.SetCompatibleTextRenderingDefault(false);
+        Application.Run(new Form1());
+        ret = 0;
+        return ret;
+    }
+
+    internal unsafe static void str_set(sbyte* pDst, String hSrc, int nMax, sbyte pad)
+    {
+        memset(pDst, pad, (uint)nMax);
+
+        for (int n = 0; (n < hSrc.Length && n < nMax); n++)
+        {
+            pDst[n] = (sbyte)hSrc[n];
+        }
+    }
+
+    /// <summary>
+    /// メディアサイズ計算
+    /// </summary>
+    /// <param name="byte">メディア値</param>
+    /// <returns>String型Mbit/Gbit</returns>
+    internal static String calc_DeviceHeaderMediaSize(ValueType @byte)
+    {
+        uint val = 1;
+        String ret = null;
+        val = val << (byte)@byte;
+        if (val >= 1024)
+        {
+            ret = "Gbit";
+            val = val / 1024;
+        }
+        else
+        {
+            ret = "Mbit";
+        }
+        return val + ret;
+    }
+
+    /// <summary>
+    /// EMXファイルサイズ計算
+    /// </summary>
+    /// <param name="size">ファイルサイズ</param>
+    /// <returns>String型サイズ</returns>
+    internal static String calc_EMXFileSize(ValueType size)
+    {
+        uint val;
+        String ret = null;
+        if (size == null)
+        {
+            ret = "";
+        }
+        else
+        {
+            val = (uint)size;
+            if (val == 0)
+            {
+                ret = val.ToString();
+            }
+            else if (val < 1024)
+            {
+                ret = val + " Byte";
+            }
+            else
+            {
+                if (val % 1024 == 0)
+                {
+                    val = val / 1024;
+                    if (val < 1024)
+                    {
+                        ret = val + " KB";
+                    }
+                    else
+                    {
+                        if (val % 1024 == 0)
+                        {
+                            val = val / 1024;
+                            if (val < 1024)
+                            {
+                                ret = val + " MB";
+                            }
+                            else
+                            {
+                                if (val % 1024 == 0)
+                                {
+                                    val = val / 1024;
+                                    ret = val + " GB";
+                                }
+                                else
+                                {
+                                    ret = val + " MB";
+                                }
+                            }
+                        }
+                        else
+                        {
+                            ret = val + " KB";
+                        }
+                    }
+                }
+                else
+                {
+                    ret = val + " Byte";
+                }
+            }
+        }
+
+        return ret;
+    }
+
+    /// <summary>
+    /// 年齢制限テーブル
+    /// </summary>
+    internal static byte[] So_FSK_ALL_ogn(int ogn)
+    {
+        byte[] Or_cero = null;
+        byte[] Or_esrb = null;
+        byte[] Or_usk = null;
+        byte[] Or_pegi = null;
+        byte[] Or_pegi_prt = null;
+        byte[] Or_pegi_bbfc = null;
+        byte[] Or_oflc = null;
+
+        Or_cero = null;
+        Or_esrb = null;
+        Or_usk = null;
+        Or_pegi = null;
+        Or_pegi_prt = null;
+        Or_pegi_bbfc = null;
+        Or_oflc = null;
+
+        Or_cero = new Byte[] { 0x00 };
+        byte[] Os_ogn = Or_cero;
+
+        if (ogn == 0)
+        {
+            Or_cero = new Byte[] { 0x00, 0x0c, 0x0f, 0x11, 0x12 };
+            Os_ogn = Or_cero;
+        }
+        else if (ogn == 1)
+        {
+            Or_esrb = new Byte[] { 0x00, 0x03, 0x06, 0x0a, 0x0d, 0x11 };
+            Os_ogn = Or_esrb;
+        }
+        else if (ogn == 3)
+        {
+            Or_usk = new Byte[] { 0x00, 0x06, 0x0c, 0x10, 0x12 };
+            Os_ogn = Or_usk;
+        }
+        else if (ogn == 4)
+        {
+            Or_pegi = new Byte[] { 0x00, 0x03, 0x07, 0x0c, 0x10, 0x12 };
+            Os_ogn = Or_pegi;
+        }
+        else if (ogn == 6)
+        {
+            Or_pegi_prt = new Byte[] { 0x00, 0x04, 0x06, 0x0c, 0x10, 0x12 };
+            Os_ogn = Or_pegi_prt;
+        }
+        else if (ogn == 7)
+        {
+            Or_pegi_bbfc = new Byte[] { 0x00, 0x03, 0x04, 0x07, 0x08, 0x0c, 0x0f, 0x10, 0x12 };
+            Os_ogn = Or_pegi_bbfc;
+        }
+        else if (ogn == 8)
+        {
+            Or_oflc = new Byte[] { 0x00, 0x07, 0x0e, 0x0f };
+            Os_ogn = Or_oflc;
+        }
+
+        return Os_ogn;
+    }
+
+    /// <summary>
+    /// 年齢制限表記配列
+    /// </summary>
+    internal static String So_FSK_ALL_ss(int ogn)
+    {
+        String Ss = null;
+
+        Ss = "";
+        if (ogn == 0)
+        {
+            Ss = "CERO";
+        }
+        else if (ogn == 1)
+        {
+            Ss = "ESRB";
+        }
+        else if (ogn == 3)
+        {
+            Ss = "USK";
+        }
+        else if (ogn == 4)
+        {
+            Ss = "PEGI(General)";
+        }
+        else if (ogn == 6)
+        {
+            Ss = "PEGI(Portugal)";
+        }
+        else if (ogn == 7)
+        {
+            Ss = "PEGI and BBFC";
+        }
+        else if (ogn == 8)
+        {
+            Ss = "OFLC";
+        }
+
+        return Ss;
+    }
+
+    /// <summary>
+    /// テキスト内の検索パターン箇所のアドレス群
+    /// </summary>
+    internal unsafe static System.Collections.Generic.List<uint> boyerMoore(byte* text, uint textLen, byte* pattern, uint patternLen, [MarshalAs(UnmanagedType.U1)] bool enableLast)
+    {
+        System.Collections.Generic.List<uint> ret_list = null;
+        ret_list = new System.Collections.Generic.List<uint>();
+        ret_list.Clear();
+
+
+        for (uint pos = 0; pos < textLen; pos++)
+        {
+            uint cmpLen;
+            if (patternLen < (textLen - pos))
+            {
+                cmpLen = patternLen;
+            }
+            else
+            {
+                cmpLen = textLen - pos;
+            }
+
+
+            if (*(text + pos) == *pattern && memcmp(text + pos, pattern, cmpLen) == 0)
+            {
+                if (enableLast == true)
+                {
+                    ret_list.Add(pos);
+                }
+                else
+                {
+                    if (cmpLen == patternLen)
+                    {
+                        ret_list.Add(pos);
+                    }
+                }
+            }
+        }
+        return ret_list;
+    }
+
+    internal static XmlNode Rd_ps_GetChildNode(XmlElement root, String tag)
+    {
+        XmlNode Rd_elem;
+        XmlNodeList node_list = null;
+        Rd_elem = null;
+
+        node_list = root.GetElementsByTagName(tag);
+
+        Rd_elem = null;
+        if (node_list != null)
+        {
+            Rd_elem = node_list.Item(0);
+        }
+
+        return Rd_elem;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool Rd_ps_GetChildNodeByValue(XmlElement root, string tag, string val)
+    {
+        XmlNode node = null;
+        node = Rd_ps_GetChildNode(root, tag);
+        bool result;
+        if (node != null && node.FirstChild != null && node.FirstChild.Value.Equals(val))
+        {
+            result = true;
+        }
+        else
+        {
+            result = false;
+        }
+
+        return result;
+    }
+
+    internal static String Rd_ps_GetChildNodeByPath(XmlElement root, string xpath)
+    {
+        XmlNode node = null;
+        node = root.SelectSingleNode(xpath);
+        string result;
+        if (node != null && node.FirstChild != null && node.FirstChild.Value != null)
+        {
+            result = node.FirstChild.Value;
+        }
+        else
+        {
+            result = null;
+        }
+
+        return result;
+    }
+
+    internal static void Cb_ps_AddChildNodeIfNotEmpty(XmlDocument doc, XmlElement parent, string tag, string text)
+    {
+        XmlElement elem = null;
+        if (string.IsNullOrEmpty(text))
+        {
+            return;
+        }
+
+        elem = doc.CreateElement(tag);
+        elem.AppendChild(doc.CreateTextNode(text));
+        parent.AppendChild(elem);
+    }
+
+    internal static uint refreshByteBit(uint val)
+    {
+        uint temp = val;
+        temp = (temp >> 1 & 0x55555555) + (temp & 0x55555555);
+        temp = (temp >> 2 & 0x33333333) + (temp & 0x33333333);
+        temp = (temp >> 4 & 0x0F0F0F0F) + (temp & 0x0F0F0F0F);
+        temp = (temp >> 8 & 0x00FF00FF) + (temp & 0x00FF00FF);
+        temp = (temp >> 16) + (temp & 0x0000FFFF);
+        return temp;
+    }
+}

@@ -1,0 +1,852 @@
+// Form1.cs
+
+#define DEBUG
+
+
+using System;
+using System.IO;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+
+#if DEBUG
+using System.Xml;
+#endif
+
+namespace MasterEditorTWL
+{
+public partial class Form1 : System.Windows.Forms.Form
+{
+  /* ************** */
+  /*   読み込み関係  */
+  /* ************** */
+  private void loadInit()
+  {
+    XmlElement   root  = null;
+
+    // XMLの読み込み
+    XmlDocument doc = null;
+    try
+    {
+      doc = new System.Xml.XmlDocument();
+      doc.XmlResolver = null;
+      doc.Load("../resource/ini.xml");
+    }
+    catch ( System.IO.FileNotFoundException ex )
+    {
+      errMsg("設定ファイルが見つかりません。",
+             "Setting file is not found.");
+      return;
+    }
+    catch ( System.Exception ex )
+    {
+      errMsg("設定ファイルを開くことができませんでした。",
+             "Setting file can't be opened.");
+      return;
+    }
+
+    // ルートノードを得て
+    root = doc.DocumentElement;
+
+    // リードオンリー？
+    bool rw = xparValue(root, "rw", "r");
+    hIsReadOnly = rw;
+    if (rw == true)
+    {
+      readOnly();
+    }
+
+    // 言語周囲
+    if ( xparValue(root, "lang", "E") == true )
+    {
+      stripItemEnglish.Checked  = true;
+      stripItemJapanese.Checked = false;
+      changeEnglish();
+    }
+
+    // XML出力するか
+    bool output = xparValue(root, "output", "XML");
+
+    // 追加チェックするか
+    bool spCheck = xparValue(root, "spcheck", "ON");
+    if (spCheck == true)
+    {
+      hSrl.hMrcSpecialList.hIsCheck = true;
+      try
+      {
+        uint major     = UInt32.Parse(xpar(root, "/init/sdk/major"));
+        uint minor     = UInt32.Parse(xpar(root, "/init/sdk/minor"));
+        uint relStep   = UInt32.Parse(xpar(root, "/init/sdk/relstep"));
+        uint sdkVer    = (major << 24) | (minor << 16) | (relStep & 0xffff);
+        hSrl.hMrcSpecialList.hSDKVer = sdkVer;
+      }
+      catch (Exception ex)
+      {
+        errMsg("設定ファイル中のSDKバージョンが読み込めませんでした。バージョンは0とみなされます。",
+               "SDK ver. can't be read from setting file. Therefore it is set by 0.");
+        hSrl.hMrcSpecialList.hSDKVer = 0u;
+      }
+      try
+      {
+        for (int i = 0; i < 6; i++)
+        {
+          uint sizeTmp = UInt32.Parse(xpar(root, "/init/shared2/size" + (i+1)));
+          hSrl.hMrcSpecialList.hShared2SizeArray[i] = sizeTmp;
+        }
+      }
+      catch (Exception ex)
+      {
+        errMsg("設定ファイル中のShared2ファイルサイズが読み込めませんでした。サイズはすべて0とみなされます。",
+               "One of shared2 file sizes can't be read from setting file. Therefore they are set by 0.");
+        for (int i = 0; i < 6; i++)
+        {
+          hSrl.hMrcSpecialList.hShared2SizeArray[i] = 0u;
+        }
+      }
+    }
+
+    // 通知
+    if ( (rw == true) || (output == true) || (spCheck == true) )
+    {
+      string tempE = "";
+      string tempJ = "";
+
+      tempE += "[Processing Mode]";
+      tempJ += "[動作モード]";
+
+      if ( rw == true )
+      {
+        tempE += "\nRead Only Mode";
+        tempJ += "\nリードオンリーモード";
+      }
+      if ( output == true )
+      {
+        tempE += "\nXML Output Mode";
+        tempJ += "\nXML出力モード";
+      }
+      if ( spCheck == true )
+      {
+        tempE += "\nExtra Check Mode";
+        tempJ += "\n追加チェックモード";
+      }
+      sucMsg(tempJ, tempE);
+    }
+  }
+
+
+  /* ************** */
+  /*   書き出し関係  */
+  /* ************** */
+  private bool saveSrl(string filename)
+  {
+    bool succeeded;
+
+    succeeded = saveSrlCore(filename);
+    if ( succeeded == false )
+      return false;
+
+    // SRLデータ変更を反映
+    loadSrl(filename);
+    return true;
+  }
+
+  private bool saveSrlCore(string filename)
+  {
+    // GUIからほりうるSRL情報をセット
+    setSrlProperties();
+
+    // バックアップをコピー
+    if ( filename.Equals(tboxFile.Text) == false )
+    {
+      System.IO.File.Copy(tboxFile.Text, filename, true);
+    }
+
+    // SRL書き出し実行
+    bool succeeded = (hSrl.writeToFile(filename) == E_WRITE.NCD_WRITE_SUCCESS);
+    if ( succeeded == false )
+      return false;
+
+    return true;
+  }
+
+  private void makeMiddlewareListXml(XmlDocument doc)
+  {
+    XmlElement workElem;
+    XmlElement elem = null;
+    XmlElement elemMw = null;
+    XmlElement elemMws = null;
+    RCLicense  mw = null;
+
+    System.Reflection.Assembly asm = null;
+
+    // 新規XMLドキュメント組み立て
+    elem   = doc.CreateElement("twl-master-editor");
+    asm    = System.Reflection.Assembly.GetEntryAssembly();
+    elem.SetAttribute("version", getVersion());
+    doc.AppendChild(elem);
+
+    workElem   = doc.CreateElement("game");
+    elem.AppendChild(workElem);
+    if ( string.IsNullOrEmpty(tboxProductName.Text) == true )
+    {
+      addElementWithText(doc, workElem, "product-name", tboxTitleName.Text);
+    }
+    else
+    {
+      addElementWithText(doc, workElem, "product-name", tboxProductName.Text);
+    }
+    addElementWithText(doc, workElem, "title-name", tboxTitleName.Text);
+    addElementWithText(doc, workElem, "game-code", tboxGameCode.Text);
+    addElementWithText(doc, workElem, "rom-version", tboxRemasterVer.Text);
+    byte submitVer = decimal.ToByte(numSubmitVersion.Value);
+    addElementWithText(doc, workElem, "submit-version", submitVer.ToString("X"));
+
+    elemMws   = doc.CreateElement("middleware-list");
+    elem.AppendChild(elemMws);
+    if (hSrl.hLicenseList != null)
+    {
+      foreach (RCLicense tmp in hSrl.hLicenseList)
+      {
+        mw = tmp;
+        elemMw   = doc.CreateElement("middleware");
+        addElementWithText(doc, elemMw, "publisher", mw.Publisher);
+        addElementWithText(doc, elemMw, "name"     , mw.Name);
+        elemMws.AppendChild(elemMw);
+      }
+    }
+  }
+
+  private bool saveMiddlewareListXml(string filename)
+  {
+    XmlDocument doc;
+
+    //
+    // XML作成
+    //
+
+    // XmlDocument作成。XML宣言も書き込む
+    doc = new XmlDocument();
+    doc.AppendChild(doc.CreateXmlDeclaration("1.0", "UTF-8", null));
+
+    // twl-master-editor以下組み立て
+    makeMiddlewareListXml(doc);
+
+    // ファイルに書き出し
+    try
+    {
+      doc.Save(filename);
+    }
+    catch ( Exception ex )
+    {
+      return false;
+    }
+    return true;
+  }
+
+  private bool saveMiddlewareListHtml(string filename)
+  {
+    // XSL変換データのロード
+    System.Xml.Xsl.XslCompiledTransform xsl = null;
+    xsl = new System.Xml.Xsl.XslCompiledTransform();
+    string tmpXml = null;
+
+    //
+    // 処理本体
+    //
+    tmpXml = "middleware-tmp.xml";
+    bool cnt = saveMiddlewareListXml(tmpXml);
+    if ( cnt == false )
+      return false;
+
+    // 一時XMLをXSLでHTMLに変換
+    try
+    {
+      xsl.Load("../resource/middleware.xsl");
+      xsl.Transform(tmpXml, filename);
+    }
+    catch ( Exception ex )
+    {
+      System.IO.File.Delete(tmpXml);
+      return false;
+    }
+    System.IO.File.Delete(tmpXml);
+    return true;
+  }
+
+  private bool saveMiddlewareListXmlEmbeddedXsl(string filename)
+  {
+    XmlDocument doc;
+    XmlElement  elem;
+    XmlDocumentType  elemDoctype = null;
+    XmlProcessingInstruction elemXsl = null;
+
+    // XSL変換データのロード
+    XmlDocument xslDoc = null;
+    xslDoc = new XmlDocument();
+    xslDoc.XmlResolver = null;
+
+    //
+    // XML作成
+    //
+    elem     = null;
+
+    // XmlDocument作成。XML宣言も書き込む
+    doc = new XmlDocument();
+    doc.AppendChild(doc.CreateXmlDeclaration("1.0", "UTF-8", null));
+
+    elemXsl = doc.CreateProcessingInstruction("xml-stylesheet", "type='text/xml' href='#stylesheet'");
+    doc.AppendChild(elemXsl);
+    elemDoctype = doc.CreateDocumentType("twl-master-editor", null, null, "<!ATTLIST xsl:stylesheet id ID #REQUIRED>");
+    doc.AppendChild(elemDoctype);
+
+    // twl-master-editor以下組み立て
+    makeMiddlewareListXml(doc);
+
+    // twl-master-editorの後半にくっつける
+    elem    = doc.DocumentElement;
+    try
+    {
+      xslDoc.Load("../resource/middleware_e.xsl");
+      elem.AppendChild(doc.ImportNode(xslDoc.DocumentElement, true));
+    }
+    catch ( Exception ex )
+    {
+      return false;
+    }
+
+    // ファイルに書き出し
+    try
+    {
+      doc.Save(filename);
+    }
+    catch ( Exception ex )
+    {
+      return false;
+    }
+    return true;
+  }
+
+  // 編集途中の情報について
+  // 前回開いたSRLファイル名も記録する．
+
+  private void saveTmp(string filename)
+  {
+    XmlDocument doc = null;
+    XmlElement  elem = null;
+    XmlElement  elemRoot = null;
+    XmlElement  form = null;
+
+    doc = new XmlDocument();
+    doc.AppendChild(doc.CreateXmlDeclaration("1.0", "UTF-8", null));
+
+    elemRoot = doc.CreateElement("MasterEditorTWL");
+    doc.AppendChild(elemRoot);
+
+    addElementWithText(doc, elemRoot, "Srl", tboxFile.Text);
+    addElementWithText(doc, elemRoot, "Lang", (stripItemJapanese.Checked==true) ? "J" : "E");
+
+    form = doc.CreateElement("Form");
+    elemRoot.AppendChild(form);
+
+    addElementWithText(doc, form, "ProductName"          , tboxProductName.Text);
+    addElementWithText(doc, form, "ProductCode1"         , tboxProductCode1.Text);
+    addElementWithText(doc, form, "ProductCode2"         , tboxProductCode2.Text);
+    addElementWithText(doc, form, "ProductNameForeign"   , tboxProductNameForeign.Text);
+    addElementWithText(doc, form, "ProductCode1Foreign"  , tboxProductCode1Foreign.Text);
+    addElementWithText(doc, form, "ProductCode2Foreign1" , tboxProductCode2Foreign1.Text);
+    addElementWithText(doc, form, "ProductCode2Foreign2" , tboxProductCode2Foreign2.Text);
+    addElementWithText(doc, form, "ProductCode2Foreign3" , tboxProductCode2Foreign3.Text);
+    decimal sv = numSubmitVersion.Value;
+    addElementWithText(doc, form, "SubmitVersion", sv.ToString());
+    int backup = combBackup.SelectedIndex;
+    addElementWithText(doc, form, "Backup", backup.ToString());
+    addElementWithText(doc, form, "BackupOther", tboxBackupOther.Text);
+    addElementWithText(doc, form, "ReleaseForeign", (cboxReleaseForeign.Checked==true) ? "Y" : "N");
+    addElementWithText(doc, form, "Remarks", tboxCaption.Text);
+    addElementWithText(doc, form, "SubmitWay", (rSubmitHand.Checked==true) ? "Hand" : "Mail" );
+    if (rUsageSale.Checked)
+    {
+      addElementWithText(doc, form, "Purpose", "Sale");
+    }
+    else if (rUsageSample.Checked)
+    {
+      addElementWithText(doc, form, "Purpose", "Sample");
+    }
+    else if (rUsageDst.Checked)
+    {
+      addElementWithText(doc, form, "Purpose", "Dst");
+    }
+    else if (rUsageOther.Checked)
+    {
+      addElementWithText(doc, form, "Purpose", "Other");
+    }
+    addElementWithText(doc, form, "PurposeOther", tboxUsageOther.Text);
+    DateTime tmpT;
+    tmpT = dateRelease.Value;
+    addElementWithText(doc, form, "ReleaseDate", tmpT.ToString());
+    tmpT = dateSubmit.Value;
+    addElementWithText(doc, form, "SubmitDate", tmpT.ToString());
+    addElementWithText(doc, form, "Company1", tboxCompany1.Text);
+    addElementWithText(doc, form, "Depart1" , tboxDepart1.Text);
+    addElementWithText(doc, form, "Name1"   , tboxPerson1.Text);
+    addElementWithText(doc, form, "Furigana1"   , tboxFurigana1.Text);
+    addElementWithText(doc, form, "Tel1"    , tboxTel1.Text);
+    addElementWithText(doc, form, "Fax1"    , tboxFax1.Text);
+    addElementWithText(doc, form, "Mail1"   , tboxMail1.Text);
+    addElementWithText(doc, form, "NTSC1"   , tboxNTSC1.Text);
+    addElementWithText(doc, form, "InputPerson2", (cboxIsInputPerson2.Checked==true) ? "Y" : "N");
+    addElementWithText(doc, form, "Company2", tboxCompany2.Text);
+    addElementWithText(doc, form, "Depart2" , tboxDepart2.Text);
+    addElementWithText(doc, form, "Name2"   , tboxPerson2.Text);
+    addElementWithText(doc, form, "Furigana2"   , tboxFurigana2.Text);
+    addElementWithText(doc, form, "Tel2"    , tboxTel2.Text);
+    addElementWithText(doc, form, "Fax2"    , tboxFax2.Text);
+    addElementWithText(doc, form, "Mail2"   , tboxMail2.Text);
+    addElementWithText(doc, form, "NTSC2"   , tboxNTSC2.Text);
+    if (rIsWirelessIcon.Checked)
+    {
+      addElementWithText(doc, form, "DisplayIcon", "Wireless");
+    }
+    else if (rIsWiFiIcon.Checked)
+    {
+      addElementWithText(doc, form, "DisplayIcon", "WiFi");
+    }
+    else
+    {
+      addElementWithText(doc, form, "DisplayIcon", "None");
+    }
+    addElementWithText(doc, form, "IsEULA", (cboxIsEULA.Checked==true) ? "Y" : "N");
+    int numTmp;
+    numTmp = combRegion.SelectedIndex;
+    addElementWithText(doc, form, "Region", numTmp.ToString());
+    numTmp = combCERO.SelectedIndex;
+    addElementWithText(doc, form, "RatingCERO"    , numTmp.ToString());
+    numTmp = combESRB.SelectedIndex;
+    addElementWithText(doc, form, "RatingESRB"    , numTmp.ToString());
+    numTmp = combUSK.SelectedIndex;
+    addElementWithText(doc, form, "RatingUSK"     , numTmp.ToString());
+    numTmp = combPEGI.SelectedIndex;
+    addElementWithText(doc, form, "RatingPEGI"    , numTmp.ToString());
+    numTmp = combPEGI_PRT.SelectedIndex;
+    addElementWithText(doc, form, "RatingPEGI_PRT", numTmp.ToString());
+    numTmp = combPEGI_BBFC.SelectedIndex;
+    addElementWithText(doc, form, "RatingPEGI_BBFC", numTmp.ToString());
+    numTmp = combOFLC.SelectedIndex;
+    addElementWithText(doc, form, "RatingOFLC"    , numTmp.ToString());
+    addElementWithText(doc, form, "IsUGC", (cboxIsUGC.Checked==true) ? "Y" : "N");
+    addElementWithText(doc, form, "IsPhotoEx", (cboxIsPhotoEx.Checked==true) ? "Y" : "N");
+
+    try
+    {
+      doc.Save(filename);
+    }
+    catch ( Exception ex )
+    {
+      errMsg("一時情報の保存に失敗しました。",
+             "Saving a temporary file failed.");
+    }
+    return;
+  }
+
+  private void loadTmp(string filename)
+  {
+    XmlDocument doc  = null;  // 前回終了時の仕掛かり情報
+    XmlElement  root = null;  // 上記ドキュメントのルート要素
+
+    doc = new System.Xml.XmlDocument();
+    doc.XmlResolver = null;
+    try
+    {
+      doc.Load(filename);
+    }
+    catch ( Exception ex )
+    {
+      errMsg("一時情報の読み込みに失敗しました。",
+             "Loading a temporary file failed.");
+    }
+
+    root = doc.DocumentElement;
+
+    string parse;
+
+    parse = xpar(root, "/MasterEditorTWL/Srl");
+    if ( string.IsNullOrEmpty(parse) == false )
+    {
+      loadSrl(parse);
+    }
+
+    parse = xpar(root, "/MasterEditorTWL/Lang");
+    if ( (string.IsNullOrEmpty(parse) == false) && (parse.Equals("E")) )
+    {
+      stripItemEnglish.Checked  = true;
+      stripItemJapanese.Checked = false;
+      changeEnglish();
+    }
+    else
+    {
+      stripItemEnglish.Checked  = false;
+      stripItemJapanese.Checked = true;
+      changeJapanese();
+    }
+
+    parseTmp(root, "/MasterEditorTWL/Form/ProductName", tboxProductName);
+    parseTmp(root, "/MasterEditorTWL/Form/ProductCode1", tboxProductCode1);
+    parseTmp(root, "/MasterEditorTWL/Form/ProductCode2", tboxProductCode2);
+    parseTmp(root, "/MasterEditorTWL/Form/SubmitVersion", numSubmitVersion);
+    parseTmp(root, "/MasterEditorTWL/Form/Backup", combBackup);
+    parseTmp(root, "/MasterEditorTWL/Form/ReleaseDate", dateRelease);
+    parseTmp(root, "/MasterEditorTWL/Form/SubmitDate", dateSubmit);
+    tboxBackupOther.Enabled = false;
+    tboxBackupOther.Clear();
+    if (combBackup.SelectedIndex == combBackup.Items.Count - 1)
+    {
+      parseTmp(root, "/MasterEditorTWL/Form/BackupOther", tboxBackupOther);
+      tboxBackupOther.Enabled = true;
+    }
+    {
+      RadioButton[] w3 = new RadioButton[2];
+      w3[0] = rSubmitHand;
+      w3[1] = rSubmitPost;
+      String[]      w4 = new String[2];
+      w4[0] = "Hand";
+      w4[1] = "Mail";
+      parseTmp(root, "/MasterEditorTWL/Form/SubmitWay"  , w3, w4);
+    }
+    {
+      RadioButton[] w3 = new RadioButton[4];
+      w3[0] = rUsageSale;
+      w3[1] = rUsageSample;
+      w3[2] = rUsageDst;
+      w3[3] = rUsageOther;
+      String[]      w4 = new String[4];
+      w4[0] = "Sale";
+      w4[1] = "Sample";
+      w4[2] = "Dst";
+      w4[3] = "Other";
+      parseTmp(root, "/MasterEditorTWL/Form/Purpose"    , w3, w4);
+    }
+    tboxUsageOther.Enabled = false;
+    tboxUsageOther.Clear();
+    if (rUsageOther.Checked == true)
+    {
+      tboxUsageOther.Enabled = true;
+      parseTmp(root, "/MasterEditorTWL/Form/PurposeOther", tboxUsageOther);
+    }
+    parseTmp(root, "/MasterEditorTWL/Form/ReleaseForeign", cboxReleaseForeign);
+    {
+      tboxProductNameForeign.Enabled = false;
+      tboxProductCode1Foreign.Enabled = false;
+      tboxProductCode2Foreign1.Enabled = false;
+      tboxProductCode2Foreign2.Enabled = false;
+      tboxProductCode2Foreign3.Enabled = false;
+      tboxProductNameForeign.Clear();
+      tboxProductCode1Foreign.Clear();
+      tboxProductCode2Foreign1.Clear();
+      tboxProductCode2Foreign2.Clear();
+      tboxProductCode2Foreign3.Clear();
+      if (cboxReleaseForeign.Checked == true)
+      {
+        tboxProductNameForeign.Enabled = true;
+        tboxProductCode1Foreign.Enabled = true;
+        tboxProductCode2Foreign1.Enabled = true;
+        tboxProductCode2Foreign2.Enabled = true;
+        tboxProductCode2Foreign3.Enabled = true;
+        parseTmp(root, "/MasterEditorTWL/Form/ProductNameForeign", tboxProductNameForeign);
+        parseTmp(root, "/MasterEditorTWL/Form/ProductCode1Foreign", tboxProductCode1Foreign);
+        parseTmp(root, "/MasterEditorTWL/Form/ProductCode2Foreign1", tboxProductCode2Foreign1);
+        parseTmp(root, "/MasterEditorTWL/Form/ProductCode2Foreign2", tboxProductCode2Foreign2);
+        parseTmp(root, "/MasterEditorTWL/Form/ProductCode2Foreign3", tboxProductCode2Foreign3);
+      }
+    }
+    parseTmp(root, "/MasterEditorTWL/Form/Remarks"     , tboxCaption);
+    parseTmp(root, "/MasterEditorTWL/Form/Company1"    , tboxCompany1);
+    parseTmp(root, "/MasterEditorTWL/Form/Depart1"     , tboxDepart1);
+    parseTmp(root, "/MasterEditorTWL/Form/Name1"       , tboxPerson1);
+    parseTmp(root, "/MasterEditorTWL/Form/Furigana1"   , tboxFurigana1);
+    parseTmp(root, "/MasterEditorTWL/Form/Tel1"        , tboxTel1);
+    parseTmp(root, "/MasterEditorTWL/Form/Fax1"        , tboxFax1);
+    parseTmp(root, "/MasterEditorTWL/Form/Mail1"       , tboxMail1);
+    parseTmp(root, "/MasterEditorTWL/Form/NTSC1"       , tboxNTSC1);
+    parseTmp(root, "/MasterEditorTWL/Form/InputPerson2", cboxIsInputPerson2);
+    parseTmp(root, "/MasterEditorTWL/Form/Company2"    , tboxCompany2);
+    parseTmp(root, "/MasterEditorTWL/Form/Depart2"     , tboxDepart2);
+    parseTmp(root, "/MasterEditorTWL/Form/Name2"       , tboxPerson2);
+    parseTmp(root, "/MasterEditorTWL/Form/Furigana2"   , tboxFurigana2);
+    parseTmp(root, "/MasterEditorTWL/Form/Tel2"        , tboxTel2);
+    parseTmp(root, "/MasterEditorTWL/Form/Fax2"        , tboxFax2);
+    parseTmp(root, "/MasterEditorTWL/Form/Mail2"       , tboxMail2);
+    parseTmp(root, "/MasterEditorTWL/Form/NTSC2"       , tboxNTSC2);
+    {
+      RadioButton[] w3 = new RadioButton[3];
+      w3[0] = rIsWirelessIcon;
+      w3[1] = rIsWiFiIcon;
+      w3[2] = rIsNoIcon;
+      String[]      w4 = new String[3];
+      w4[0] = "Wireless";
+      w4[1] = "WiFi";
+      w4[2] = "None";
+      parseTmp(root, "/MasterEditorTWL/Form/DisplayIcon" , w3, w4);
+    }
+    parseTmp(root, "/MasterEditorTWL/Form/IsEULA"      , cboxIsEULA);
+    parseTmp(root, "/MasterEditorTWL/Form/Region"      , combRegion);
+    parseTmp(root, "/MasterEditorTWL/Form/RatingCERO"  , combCERO);
+    parseTmp(root, "/MasterEditorTWL/Form/RatingESRB"  , combESRB);
+    parseTmp(root, "/MasterEditorTWL/Form/RatingUSK"   , combUSK);
+    parseTmp(root, "/MasterEditorTWL/Form/RatingPEGI"  , combPEGI);
+    parseTmp(root, "/MasterEditorTWL/Form/RatingPEGI_PRT"  , combPEGI_PRT);
+    parseTmp(root, "/MasterEditorTWL/Form/RatingPEGI_BBFC"  , combPEGI_BBFC);
+    parseTmp(root, "/MasterEditorTWL/Form/RatingOFLC"  , combOFLC);
+    parseTmp(root, "/MasterEditorTWL/Form/IsUGC", cboxIsUGC);
+    parseTmp(root, "/MasterEditorTWL/Form/IsPhotoEx", cboxIsPhotoEx);
+
+    // 年齢制限有効フォーム
+    maskParentalForms();
+  }
+
+  private bool parseTmp(XmlElement root, String xpath, DateTimePicker date)
+  {
+    string  val = null;
+    DateTime time;
+
+    val = xpar(root, xpath);
+    if ( string.IsNullOrEmpty(val) == true )
+    {
+      // 空要素ならreturn
+      return false;
+    }
+
+    // 各値を構文解析してフォームにセット
+    Debug.WriteLine(val);
+    try
+    {
+      time       = DateTime.Parse(val);
+      date.Value = time;
+    }
+    catch ( Exception ex )
+    {
+      // 不正な値のときはデフォルト設定(現在の時刻)して終了。
+      time       = DateTime.Now;
+      date.Value = time;
+      return false;
+    }
+
+    return true;
+  }
+
+  private bool parseTmp(XmlElement root, String xpath, TextBox tbox)
+  {
+    string val = null;
+
+    val = xpar(root, xpath);
+    if ( string.IsNullOrEmpty(val) == true )
+    {
+      // 空要素ならreturn
+      return false;
+    }
+
+    if ( val.Length > tbox.MaxLength )
+    {
+      // 規定長超えなら無視してreturn
+      tbox.Text = "";
+      return false;
+    }
+
+    tbox.Text = val;
+    return true;
+  }
+
+  private bool parseTmp(XmlElement root, String xpath, CheckBox cbox)
+  {
+    string val = null;
+
+    val = xpar(root, xpath);
+    if ( string.IsNullOrEmpty(val) == true )
+    {
+      // ここでは変えない
+      return false;
+    }
+
+    // 各値を構文解析してフォームにセット
+    if ( val.Equals("Y") )
+    {
+      cbox.Checked = true;
+    }
+    else
+    {
+      cbox.Checked = false;
+    }
+    return cbox.Checked;
+  }
+
+  private bool parseTmp(XmlElement root, String xpath, RadioButton[] rbuts, String[] textCands)
+  {
+    int i;
+    bool success;
+    string val = null;
+
+    val = xpar(root, xpath);
+    if ( string.IsNullOrEmpty(val) == true )
+    {
+      // ここでは変えない
+      return false;
+    }
+
+    success = false;
+    for (i = 0; i < rbuts.Length; i++)
+    {
+      rbuts[i].Checked = false;
+      if ( textCands[i].Equals(val) )
+      {
+        rbuts[i].Checked = true;
+        success = true;
+      }
+    }
+    if (success == false)
+    {
+      rbuts[0].Checked = true;
+    }
+    return success;
+  }
+
+  private bool parseTmp(XmlElement root, String xpath, NumericUpDown num)
+  {
+    const decimal defaultValue = 0;
+    string val = null;
+    int int1;
+
+    val = xpar(root, xpath);
+    if ( string.IsNullOrEmpty(val) == true )
+    {
+      // ここでは変えない
+      return false;
+    }
+
+    // 各値を構文解析してフォームにセット
+    try
+    {
+      int1 = Int32.Parse(val);
+      if ((0 <= int1) && (int1 <= num.Maximum))
+      {
+        decimal dec1;
+        dec1 = int1;
+        num.Value = dec1;
+        return true;
+      }
+      else
+      {
+        decimal dec1;
+        dec1       = defaultValue;
+        num.Value  = dec1;
+        return false;
+      }
+    }
+    catch ( Exception ex )
+    {
+      // 不正な値のときはデフォルト設定して終了。
+      decimal dec1;
+      dec1       = defaultValue;
+      num.Value  = dec1;
+      return false;
+    }
+  }
+
+  private bool parseTmp(XmlElement root, String xpath, ComboBox comb)
+  {
+    string val = null;
+    int int1;
+
+    val = xpar(root, xpath);
+    if ( string.IsNullOrEmpty(val) == true )
+    {
+      // ここでは変えない
+      return false;
+    }
+
+    // 各値を構文解析してフォームにセット
+    try
+    {
+      int1 = Int32.Parse(val);
+      if ((0 <= int1) && (int1 < comb.Items.Count))
+      {
+        comb.SelectedIndex = int1;
+        return true;
+      }
+      else
+      {
+        comb.SelectedIndex = -1;
+        return false;
+      }
+    }
+    catch ( Exception ex )
+    {
+      // 不正な値のときはデフォルト設定して終了。
+      comb.SelectedIndex = -1;
+      return false;
+    }
+  }
+
+  private void readOnly()
+  {
+    cboxIsEULA.Enabled           = false;
+    rIsWirelessIcon.Enabled      = false;
+    rIsWiFiIcon.Enabled          = false;
+    rIsNoIcon.Enabled            = false;
+    cboxIsUGC.Enabled            = false;
+    cboxIsPhotoEx.Enabled        = false;
+    butSetBack.Enabled           = false;
+    combRegion.Enabled           = false;
+    combCERO.Enabled             = false;
+    combESRB.Enabled             = false;
+    combUSK.Enabled              = false;
+    combPEGI.Enabled             = false;
+    combPEGI_PRT.Enabled         = false;
+    combPEGI_BBFC.Enabled        = false;
+    combOFLC.Enabled             = false;
+  }
+
+  private string getVersion()
+  {
+    System.Version ver = null;
+    System.Reflection.Assembly asm = null;
+    asm = System.Reflection.Assembly.GetEntryAssembly();
+    ver = asm.GetName().Version;
+    string verText = ver.Major.ToString() + "." + ver.Minor.ToString();
+    return verText;
+  }
+
+  private void clearOtherForms()
+  {
+    cboxIsUGC.Checked     = false;
+    cboxIsPhotoEx.Checked = false;
+    hIsCheckedUGC         = false;
+    hIsCheckedPhotoEx     = false;
+  }
+
+  private void saveOtherForms()
+  {
+    hIsCheckedUGC     = cboxIsUGC.Checked;
+    hIsCheckedPhotoEx = cboxIsPhotoEx.Checked;
+  }
+
+  private void loadOtherForms()
+  {
+    cboxIsUGC.Checked     = (bool)hIsCheckedUGC;
+    cboxIsPhotoEx.Checked = (bool)hIsCheckedPhotoEx;
+  }
+
+  private void setSrlProperties()
+  {
+    // その他の欄
+    hSrl.hIsEULA           = cboxIsEULA.Checked;
+    hSrl.hIsWiFiIcon       = rIsWiFiIcon.Checked;
+    hSrl.hIsWirelessIcon   = rIsWirelessIcon.Checked;
+
+    // リージョン
+    setRegionSrlPropaties();
+
+    // レーティング
+    setParentalSrlProperties();
+  }
+}
+
+} // namespace MasterEditorTWL
