@@ -1,4 +1,5 @@
 using System;
+using System.Xml;
 
 namespace MasterEditorTWL
 {
@@ -325,6 +326,126 @@ namespace MasterEditorTWL
 
         public RCDeliverable()
         {
+        }
+
+        /// <summary>
+        /// 提出確認書をSpreadSheet(Excel 2003 XML)形式で書き出す。
+        /// </summary>
+        /// <param name="filename">提出確認書のファイル名</param>
+        /// <param name="srl">マスターROMの読み込み結果</param>
+        /// <param name="isJapanese">true:日本語 false:英語</param>
+        /// <returns>書き出し結果</returns>
+        public ECDeliverableResult writeSpreadsheet(string filename, RCSrl srl, bool isJapanese)
+        {
+            const string ns = "urn:schemas-microsoft-com:office:spreadsheet";
+            XmlWriterSettings settings = new XmlWriterSettings();
+            XmlWriter writer = null;
+
+            // 項目名(日本語), 項目名(英語), 値
+            string[] rows = {
+                "ソフトタイトル", "Game Title", srl.hTitleName,
+                "イニシャルコード", "Game Code", srl.hGameCode,
+                "メーカコード", "Maker Code", srl.hMakerCode,
+                "リマスターバージョン", "Release Ver.", ((byte)srl.hRomVersion).ToString("X2"),
+                "ROM容量", "ROM Size", Module1.calc_DeviceHeaderMediaSize(srl.hRomSize),
+                "ヘッダCRC", "Header CRC", ((ushort)srl.hHeaderCRC).ToString("X4"),
+                "全体のCRC", "ROM CRC", ((ushort)srl.hWholeCRC).ToString("X4"),
+                "製品名", "Product Name", hProductName,
+                "製品コード1", "Product Code 1", hProductCode1,
+                "製品コード2", "Product Code 2", hProductCode2,
+                "発売予定日", "Launch Date", hReleaseYear + "/" + hReleaseMonth + "/" + hReleaseDay,
+                "書類提出日", "Submission Date", hSubmitYear + "/" + hSubmitMonth + "/" + hSubmitDay,
+                "提出バージョン", "Submission Ver.", hSubmitVersion + "",
+                "SDKバージョン", "SDK Ver.", hSDK,
+                "提出方法", "How to submit", hSubmitWay,
+                "用途", "Purpose", hUsage,
+                "用途(その他)", "Purpose(Other)", hUsageOther,
+                "海外版", "Foreign Ver.", yesNo(hReleaseForeign, isJapanese),
+                "海外版の製品名", "Foreign Product Name", hProductNameForeign,
+                "海外版の製品コード1", "Foreign Product Code 1", hProductCode1Foreign,
+                "海外版の製品コード2", "Foreign Product Code 2", hProductCode2Foreign,
+                "担当者1 貴社名", "Account1 Company", hCompany1,
+                "担当者1 ご氏名", "Account1 Contact", hPerson1,
+                "担当者1 ふりがな", "Account1 Furigana", hFurigana1,
+                "担当者1 Tel", "Account1 Tel", hTel1,
+                "担当者1 Fax", "Account1 Fax", hFax1,
+                "担当者1 e-mail", "Account1 e-mail", hMail1,
+                "担当者1 NTSC User ID", "Account1 NTSC User ID", hNTSC1,
+                "担当者2 貴社名", "Account2 Company", hCompany2,
+                "担当者2 ご氏名", "Account2 Contact", hPerson2,
+                "担当者2 ふりがな", "Account2 Furigana", hFurigana2,
+                "担当者2 Tel", "Account2 Tel", hTel2,
+                "担当者2 Fax", "Account2 Fax", hFax2,
+                "担当者2 e-mail", "Account2 e-mail", hMail2,
+                "担当者2 NTSC User ID", "Account2 NTSC User ID", hNTSC2,
+                "備考", "Remarks", hCaption,
+                "その他の情報", "Other Info.", hAppTypeOther,
+                "バックアップメモリ", "Backup Memory", hBackupMemory,
+                "リージョン", "Region", hRegion,
+                "CERO", "CERO", hCERO,
+                "ESRB", "ESRB", hESRB,
+                "USK", "USK", hUSK,
+                "PEGI", "PEGI", hPEGI,
+                "PEGI(ポルトガル)", "PEGI(Portugal)", hPEGI_PRT,
+                "PEGIおよびBBFC", "PEGI and BBFC", hPEGI_BBFC,
+                "OFLC", "OFLC", hOFLC,
+                "UGC対応", "UGC Support", yesNo(hIsUGC, isJapanese),
+                "写真交換対応", "Photo Exchange Support", yesNo(hIsPhotoEx, isJapanese),
+            };
+
+            settings.Indent = true;
+            try
+            {
+                writer = XmlWriter.Create(filename, settings);
+            }
+            catch (Exception)
+            {
+                return ECDeliverableResult.ERROR_FILE_OPEN;
+            }
+            try
+            {
+                using (writer)
+                {
+                    writer.WriteStartDocument();
+                    writer.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
+                    writer.WriteStartElement("Workbook", ns);
+                    writer.WriteAttributeString("xmlns", "ss", null, ns);
+                    writer.WriteStartElement("Worksheet", ns);
+                    writer.WriteAttributeString("Name", ns, isJapanese ? "提出確認書" : "Submission Sheet");
+                    writer.WriteStartElement("Table", ns);
+                    for (int i = 0; i < rows.Length; i += 3)
+                    {
+                        writer.WriteStartElement("Row", ns);
+                        foreach (string cell in new string[] { isJapanese ? rows[i] : rows[i + 1], rows[i + 2] })
+                        {
+                            writer.WriteStartElement("Cell", ns);
+                            writer.WriteStartElement("Data", ns);
+                            writer.WriteAttributeString("Type", ns, "String");
+                            writer.WriteString(cell);
+                            writer.WriteEndElement();
+                            writer.WriteEndElement();
+                        }
+                        writer.WriteEndElement();
+                    }
+                    writer.WriteEndDocument();
+                }
+            }
+            catch (Exception)
+            {
+                return ECDeliverableResult.ERROR_FILE_WRITE;
+            }
+            return ECDeliverableResult.NOERROR;
+        }
+
+        // 真偽値の表記
+        private static string yesNo(ValueType val, bool isJapanese)
+        {
+            bool isYes = (val != null) && (bool)val;
+            if (isJapanese)
+            {
+                return isYes ? "あり" : "なし";
+            }
+            return isYes ? "Yes" : "No";
         }
     }
 }

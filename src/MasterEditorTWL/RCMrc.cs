@@ -2,57 +2,21 @@ using System;
 
 namespace MasterEditorTWL
 {
-    public class RCMrcError
+    public partial class RCMrcError
     {
-        /// <summary>
-        /// エラー名:日本語 (Japanese)
-        /// </summary>
-        protected string ja;
-        /// <summary>
-        /// エーア名:英語 (English)
-        /// </summary>
-        protected string eng;
-        /// <summary>
-        /// エラー開始列 (Beginning column of Error)
-        /// </summary>
-        protected string bCol;
-        /// <summary>
-        /// エラー終了列 (Ending column of Error)
-        /// </summary>
-        protected string eCol;
-        /// <summary>
-        /// エラー発生要因:日本語 (Cause of Japanese Error)
-        /// </summary>
-        protected string cauJa;
-        /// <summary>
-        /// エラー発生要因 英語 (Cause of Error:English)
-        /// </summary>
-        protected string cauEng;
-        /// <summary>
-        /// エラー項目修正可否ﾌﾗｸﾞ (Error-correction Flag)
-        /// </summary>
-        protected Boolean enableModify;
-
         /// <summary>
         /// エラー開始列アクセサ
         /// </summary>
         public string Begincol
         {
-            get { return bCol; }
+            get { return String.Format("0x{0:X}", hBegin); }
         }
         /// <summary>
         /// エラー終了列アクセサ
         /// </summary>
         public string Endcol
         {
-            get { return eCol; }
-        }
-        /// <summary>
-        /// エラー項目修正可否ﾌﾗｸﾞアクセサ
-        /// </summary>
-        public Boolean EnableModify
-        {
-            get { return enableModify; }
+            get { return String.Format("0x{0:X}", hEnd); }
         }
 
         /// <summary>
@@ -66,9 +30,9 @@ namespace MasterEditorTWL
         {
             string s;
             if (isJapanese)
-                s = ja;
+                s = hName;
             else
-                s = eng;
+                s = hNameE;
             return s;
         }
 
@@ -83,9 +47,9 @@ namespace MasterEditorTWL
         {
             string s;
             if (isJapanese)
-                s = cauJa;
+                s = hMsg;
             else
-                s = cauEng;
+                s = hMsgE;
             return s;
         }
 
@@ -106,13 +70,5 @@ namespace MasterEditorTWL
             s[3] = getCause(isJapanese);
             return s;
         }
-
-        /// <summary>
-        ///constructor 
-        /// </summary>
-        public RCMrcError()
-        {
-        }
-
     }
 }

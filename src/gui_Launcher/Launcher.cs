@@ -342,6 +342,123 @@ namespace MasterEditorTWL
 			return;
 
 		}
+		/**
+		 *  @param  sender  イベント発火対象
+		 *  @param  e       イベント情報
+		 * <summary>メニュー「マスターROMのみを作成する」操作</summary>
+		 */
+		private void stripItemMasterRom_Click(object sender, EventArgs e)
+		{
+			string fileName = null;
+
+			if (this.checkBeforeSave(false) == false)
+			{
+				return;
+			}
+			fileName = this.askSrlFileName();
+			if (fileName == null)
+			{
+				return;
+			}
+
+			/* マスターROMの作成 */
+			this.saveOtherForms();
+			if (this.saveSrl(fileName) == false)
+			{
+				errMsg("マスターROMの作成に失敗しました。", "Making a master ROM failed.");
+				return;
+			}
+			sucMsg("マスターROMを作成しました。", "A master ROM has been made.");
+			return;
+		}
+		/**
+		 *  @param  sender  イベント発火対象
+		 *  @param  e       イベント情報
+		 * <summary>メニュー「提出データ一式を作成する」操作</summary>
+		 */
+		private void stripItemSheet_Click(object sender, EventArgs e)
+		{
+			string fileName = null;
+			string baseName = null;
+
+			if (this.checkBeforeSave(true) == false)
+			{
+				return;
+			}
+			fileName = this.askSrlFileName();
+			if (fileName == null)
+			{
+				return;
+			}
+
+			/* マスターROMと同じ名前で提出確認書とミドルウェアリストを作成 */
+			baseName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fileName),
+				System.IO.Path.GetFileNameWithoutExtension(fileName));
+			if (this.saveDeliverableSet(fileName, baseName + "_sheet.xml", baseName + "_middleware.xml") == true)
+			{
+				sucMsg("提出データ一式を作成しました。\n" + fileName + "\n" + baseName + "_sheet.xml\n" + baseName + "_middleware.xml",
+					"A set of submission data has been made.\n" + fileName + "\n" + baseName + "_sheet.xml\n" + baseName + "_middleware.xml");
+			}
+			return;
+		}
+		/**
+		 *  @param  isDeliverable  提出確認書の欄も確認するか
+		 *  @return  true=作成が可能
+		 * <summary>マスターROM作成前の現在の入力の確認</summary>
+		 */
+		private bool checkBeforeSave(bool isDeliverable)
+		{
+			if (String.IsNullOrEmpty(tboxFile.Text))
+			{
+				errMsg("ROMデータファイルがオープンされていません。", "ROM file has not opened yet.");
+				return false;
+			}
+			hErrorList.Clear();
+			hWarnList.Clear();
+			checkSrlForms();
+			if (isDeliverable == true)
+			{
+				checkDeliverableForms();
+			}
+			if ((isValidAffectRom() == false) || ((isDeliverable == true) && (isValidOnlyDeliverable() == false)))
+			{
+				errMsg("入力にエラーがあるため作成できません。エラー情報タブをご確認ください。",
+					"It can't be made because of errors in the input. Please check the error tab.");
+				return false;
+			}
+			return true;
+		}
+		/**
+		 *  @return  マスターROMのファイル名 (キャンセル時はnull)
+		 * <summary>マスターROMのファイル名を尋ねる</summary>
+		 */
+		private string askSrlFileName()
+		{
+			SaveFileDialog dlg = null;
+			string fileName = null;
+
+			dlg = new SaveFileDialog();
+
+			//initial directory
+			dlg.InitialDirectory = Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
+			//extension filter
+			dlg.Filter = "srl format (*.srl)|*.srl";
+			dlg.FilterIndex = 1;
+			//dialog task path
+			dlg.RestoreDirectory = true;
+
+			if (dlg.ShowDialog() != DialogResult.OK)
+			{
+				return null;
+			}
+
+			fileName = dlg.FileName;
+			if (dlg.FileName.EndsWith(".srl") == false)
+			{
+				fileName = fileName + ".srl";
+			}
+			return fileName;
+		}
 		#endregion
 
 		#region （【フォーム】以降：上部表示などのイベント）
@@ -545,7 +662,7 @@ namespace MasterEditorTWL
 			{
 				try
 				{
-					this.js();
+					this.init();
 				}
 				finally
 				{

@@ -54,7 +54,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* _getFiberPtrId();
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _amsg_exit(int p0);
@@ -63,123 +63,123 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern void __security_init_cookie();
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError=true)]
+    [DllImport("kernel32", CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void Sleep(uint p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void ff(string p0, System.Exception p1);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void ff(string p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fg();
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fh(System.Exception p0, System.Exception p1);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void fi(System.EventHandler p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _cexit();
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* _encode_pointer(void*p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* _decode_pointer(void*p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* _encoded_null();
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int fclose(_iobuf* p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int fopen_s(_iobuf**p0, sbyte* p1, sbyte* p2);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int ftell(_iobuf* p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint fread(void* p0, uint p1, uint p2, _iobuf* p3);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int fseek(_iobuf* p0, int p1, int p2);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int __CxxQueryExceptionSize();
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int __CxxDetectRethrow(void* p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint strlen(sbyte* p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* memcpy(void* p0, void* p1, uint p2);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern int memcmp(void* p0, void* p1, uint p2);
@@ -197,22 +197,22 @@ internal partial class Module1
     public static unsafe extern int ACSign_DigestUnit(void*p0, void*p1, uint p2);
 
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint fwrite(void* p0, uint p1, uint p2, _iobuf* p3);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void delete(void* p0);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* memset(void* p0, int p1, uint p2);
 
-    [DllImport(null, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
+    [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* @new(uint p0);
@@ -662,7 +662,7 @@ internal partial class Module1
     /// Launcher メイン
     /// </summary>
     [STAThread]
-    internal static int main(string[] args)
+    internal static int Main(string[] args)
     {
         int ret = 0;
         Application.EnableVisualStyles();
@@ -937,7 +937,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool Rd_ps_GetChildNodeByValue(XmlElement root, string tag, string val)
+    internal static bool xparValue(XmlElement root, string tag, string val)
     {
         XmlNode node = null;
         node = Rd_ps_GetChildNode(root, tag);
@@ -954,7 +954,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static String Rd_ps_GetChildNodeByPath(XmlElement root, string xpath)
+    internal static String xpar(XmlElement root, string xpath)
     {
         XmlNode node = null;
         node = root.SelectSingleNode(xpath);
@@ -971,7 +971,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static void Cb_ps_AddChildNodeIfNotEmpty(XmlDocument doc, XmlElement parent, string tag, string text)
+    internal static void addElementWithText(XmlDocument doc, XmlElement parent, string tag, string text)
     {
         XmlElement elem = null;
         if (string.IsNullOrEmpty(text))

@@ -1,8 +1,8 @@
 namespace MasterEditorTWL
 {
-	public class RCMrcError
+	public partial class RCMrcError
 	{
-		public RCMrcError(string name, uint beg, uint end, string msg, string nameE, string msgE, bool enableModify, bool affectRom)
+		public RCMrcError(string name, uint beg, uint end, string msg, string nameE, string msgE, bool isDownGrade, bool affectRomModified)
 		{
 			bool flag = name == null;
 			if (flag)
@@ -42,8 +42,8 @@ namespace MasterEditorTWL
 			{
 				this.hMsgE = msgE;
 			}
-			this.hEnableModify = enableModify;
-			this.hAffectRom = affectRom;
+			this.hEnableModify = isDownGrade;
+			this.hAffectRom = affectRomModified;
 		}
 
 		private RCMrcError()

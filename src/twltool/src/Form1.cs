@@ -8,6 +8,7 @@ using System.IO;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using static Module1;
 
 #if DEBUG
 using System.Xml;
@@ -134,6 +135,97 @@ public partial class Form1 : System.Windows.Forms.Form
   }
 
 
+  private void loadSrl(string filename)
+  {
+    // SRLの読み込み
+    ECSrlResult result = hSrl.readFromFile(filename);
+    switch (result)
+    {
+      case ECSrlResult.NOERROR:
+        break;
+      case ECSrlResult.ERROR_FILE_OPEN:
+        errMsg("ROMデータファイルを開くことができませんでした。",
+               "The ROM data file can't be opened.");
+        return;
+      case ECSrlResult.ERROR_FILE_READ:
+        errMsg("ROMデータファイルを読み込むことができませんでした。",
+               "The ROM data file can't be read.");
+        return;
+      case ECSrlResult.ERROR_PLATFORM:
+        errMsg("ROMデータファイルはTWL対応ではありません。",
+               "The ROM data file is not for TWL.");
+        return;
+      default:
+        errMsg("ROMデータファイルにSDKバージョンが見つかりません。",
+               "No SDK version is found in the ROM data file.");
+        return;
+    }
+    tboxFile.Text = filename;
+
+    // ROM基本情報
+    tboxTitleName.Text  = hSrl.hTitleName;
+    tboxGameCode.Text   = hSrl.hGameCode;
+    tboxMakerCode.Text  = hSrl.hMakerCode;
+    tboxPlatform.Text   = ((byte)hSrl.hPlatform == 0x03) ? "TWL only" : "NTR+TWL";
+    tboxRomSize.Text    = calc_DeviceHeaderMediaSize(hSrl.hRomSize);
+    tboxRomLatency.Text = ((uint)hSrl.hRomLatency).ToString("X8");
+    tboxRemasterVer.Text     = ((byte)hSrl.hRomVersion).ToString("X2");
+    cboxRemasterVerE.Checked = ((byte)hSrl.hRomVersion == 0xE0);
+    tboxHeaderCRC.Text  = ((ushort)hSrl.hHeaderCRC).ToString("X4");
+    tboxWholeCRC.Text   = ((ushort)hSrl.hWholeCRC).ToString("X4");
+
+    // TWL拡張情報
+    tboxNormalRomOffset.Text   = ((uint)hSrl.hNormalRomOffset).ToString("X8");
+    tboxKeyTableRomOffset.Text = ((uint)hSrl.hKeyTableRomOffset).ToString("X8");
+    cboxIsNormalJump.Checked   = (bool)hSrl.hIsNormalJump;
+    cboxIsTmpJump.Checked      = (bool)hSrl.hIsTmpJump;
+    tboxIsCodec.Text           = (bool)hSrl.hIsCodecTWL ? "TWL" : "NTR";
+    cboxIsSubBanner.Checked    = (bool)hSrl.hIsSubBanner;
+    cboxIsWL.Checked           = (bool)hSrl.hIsWL;
+    cboxIsSD.Checked           = (bool)hSrl.hIsSD;
+    cboxIsNAND.Checked         = (bool)hSrl.hIsNAND;
+    cboxIsShared2.Checked      = (bool)hSrl.hIsShared2;
+    if ((bool)hSrl.hIsGameCardNitro)
+      tboxIsGameCardOn.Text = "ON(NTR)";
+    else if ((bool)hSrl.hIsGameCardOn)
+      tboxIsGameCardOn.Text = "ON(normal)";
+    else
+      tboxIsGameCardOn.Text = "OFF";
+    tboxAccessOther.Text = ((uint)hSrl.hAccessOther).ToString("X8");
+    TextBox[] shared2 = { tboxShared2Size0, tboxShared2Size1, tboxShared2Size2,
+                          tboxShared2Size3, tboxShared2Size4, tboxShared2Size5 };
+    for (int i = 0; i < 6; i++)
+    {
+      shared2[i].Text = hSrl.hShared2SizeArray[i].ToString();
+    }
+    tboxTitleIDLo.Text  = ((uint)hSrl.hTitleIDLo).ToString("X8");
+    tboxTitleIDHi.Text  = ((uint)hSrl.hTitleIDHi).ToString("X8");
+    tboxMedia.Text      = (bool)hSrl.hIsMediaNand ? "NAND" : "Game Card";
+    tboxAppType.Text    = hSrl.hAppType.ToString();
+    tboxPublicSize.Text  = calc_EMXFileSize(hSrl.hPublicSize);
+    tboxPrivateSize.Text = calc_EMXFileSize(hSrl.hPrivateSize);
+
+    // SDKバージョンとミドルウェア
+    tboxSDK.Clear();
+    foreach (RCSDKVersion sdk in hSrl.hSDKList)
+    {
+      tboxSDK.AppendText(sdk.Version + "\r\n");
+    }
+    gridLibrary.Rows.Clear();
+    foreach (RCLicense lic in hSrl.hLicenseList)
+    {
+      gridLibrary.Rows.Add(lic.Publisher, lic.Name);
+    }
+
+    // ROM登録情報
+    butSetBack_Click(this, EventArgs.Empty);
+    setSrlFormsCaptionEx();
+
+    // エラー情報
+    updateGrid();
+  }
+
+
   /* ************** */
   /*   書き出し関係  */
   /* ************** */
@@ -162,10 +254,38 @@ public partial class Form1 : System.Windows.Forms.Form
     }
 
     // SRL書き出し実行
-    bool succeeded = (hSrl.writeToFile(filename) == E_WRITE.NCD_WRITE_SUCCESS);
+    bool succeeded = (hSrl.writeToFile(filename) == ECSrlResult.NOERROR);
     if ( succeeded == false )
       return false;
 
+    return true;
+  }
+
+  // マスターROM・提出確認書・ミドルウェアリストの一式
+  private bool saveDeliverableSet(string srlName, string sheetName, string middlewareName)
+  {
+    // GUIから提出確認書の情報をセット
+    setDeliverableProperties();
+
+    saveOtherForms();
+    if ( saveSrl(srlName) == false )
+    {
+      errMsg("マスターROMの作成に失敗しました。",
+             "Making a master ROM failed.");
+      return false;
+    }
+    if ( hDeliv.writeSpreadsheet(sheetName, hSrl, stripItemJapanese.Checked) != ECDeliverableResult.NOERROR )
+    {
+      errMsg("提出確認書の作成に失敗しました。",
+             "Making a submission sheet failed.");
+      return false;
+    }
+    if ( saveMiddlewareListXmlEmbeddedXsl(middlewareName) == false )
+    {
+      errMsg("ミドルウェアリストの作成に失敗しました。",
+             "Making a middleware list failed.");
+      return false;
+    }
     return true;
   }
 
