@@ -362,13 +362,10 @@ namespace MasterEditorTWL
 			}
 
 			/* マスターROMの作成 */
-			this.saveOtherForms();
-			if (this.saveSrl(fileName) == false)
+			if (this.saveMasterRom(fileName) == true)
 			{
-				errMsg("マスターROMの作成に失敗しました。", "Making a master ROM failed.");
-				return;
+				sucMsg("マスターROMを作成しました。", "A master ROM has been made.");
 			}
-			sucMsg("マスターROMを作成しました。", "A master ROM has been made.");
 			return;
 		}
 		/**

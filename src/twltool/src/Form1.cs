@@ -261,17 +261,27 @@ public partial class Form1 : System.Windows.Forms.Form
     return true;
   }
 
+  // マスターROM: SRLに登録されない欄は再読み込みの後も保たれる
+  private bool saveMasterRom(string filename)
+  {
+    saveOtherForms();
+    if ( saveSrl(filename) == false )
+    {
+      errMsg("マスターROMの作成に失敗しました。",
+             "Making a master ROM failed.");
+      return false;
+    }
+    return true;
+  }
+
   // マスターROM・提出確認書・ミドルウェアリストの一式
   private bool saveDeliverableSet(string srlName, string sheetName, string middlewareName)
   {
     // GUIから提出確認書の情報をセット
     setDeliverableProperties();
 
-    saveOtherForms();
-    if ( saveSrl(srlName) == false )
+    if ( saveMasterRom(srlName) == false )
     {
-      errMsg("マスターROMの作成に失敗しました。",
-             "Making a master ROM failed.");
       return false;
     }
     if ( hDeliv.writeSpreadsheet(sheetName, hSrl, stripItemJapanese.Checked) != ECDeliverableResult.NOERROR )
