@@ -28,9 +28,12 @@ namespace MasterEditorTWL.Tests
         [Fact]
         public void ReadOnlyModeDisablesTheRomSettings()
         {
-            using (Probe p = new Probe())
+            Probe p = null;
+            Assert.Equal(new[] { "Information" }, Probe.Dismissing(() => p = new Probe("<init><rw>r</rw></init>")));
+            using (p)
             {
-                p.Call("readOnly");
+                p.Call("loadSrl", TestRom.Write(TestRom.Build()));
+                Assert.Equal(1, p.Get<ComboBox>("combCERO").SelectedIndex);
                 foreach (string name in new[] { "cboxIsEULA", "rIsWiFiIcon", "butSetBack", "combRegion", "combCERO", "combOFLC" })
                 {
                     Assert.False(p.Get<Control>(name).Enabled, name);

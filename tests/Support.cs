@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using MasterEditorTWL;
 
 namespace MasterEditorTWL.Tests
@@ -119,6 +121,26 @@ namespace MasterEditorTWL.Tests
             {
                 throw ex.InnerException;
             }
+        }
+
+        /// <summary>Runs the action and closes each message box it opens; returns their captions.</summary>
+        public static List<string> Dismissing(Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        shown.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
         }
 
         public RCSrl Srl

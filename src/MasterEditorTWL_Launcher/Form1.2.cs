@@ -260,6 +260,10 @@ namespace MasterEditorTWL
 					enableParental(combOFLC, labOFLC, null);
 					break;
 			}
+			if (hIsReadOnly)
+			{
+				readOnly();
+			}
 		}
 
 		private void checkParentalForms(bool inRegion, ComboBox comb, string msg)

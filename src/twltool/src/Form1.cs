@@ -593,6 +593,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
       errMsg("一時情報の読み込みに失敗しました。",
              "Loading a temporary file failed.");
+      return;
     }
 
     root = doc.DocumentElement;
