@@ -44,8 +44,11 @@ namespace MasterEditorTWL.Tests
         [Fact]
         public void LanguageMenuRelabelsAndKeepsEachChoice()
         {
+            byte[] rom = TestRom.Build();
+            TestRom.Put(rom, 0x1B8, 0x80000000);    // SCFG registers accessible
             using (Probe p = new Probe())
             {
+                p.Call("loadSrl", TestRom.Write(rom));
                 ComboBox region = p.Get<ComboBox>("combRegion");
                 ComboBox cero = p.Get<ComboBox>("combCERO");
                 ComboBox backup = p.Get<ComboBox>("combBackup");
@@ -58,6 +61,7 @@ namespace MasterEditorTWL.Tests
                 Assert.Equal("Japan Only", region.SelectedItem);
                 Assert.Equal("C (aged 15 or older)", cero.SelectedItem);
                 Assert.Equal("Nothing", backup.SelectedItem);
+                Assert.Equal("SCFG Register Accessible.\r\n", p.Get<TextBox>("tboxCaptionEx").Text);
 
                 p.Get<ToolStripMenuItem>("stripItemJapanese").PerformClick();
                 Assert.True(p.Get<ToolStripMenuItem>("stripItemJapanese").Checked);
@@ -91,6 +95,7 @@ namespace MasterEditorTWL.Tests
                 cero.SelectedIndex = -1;
                 p.Call("updateGrid");
                 Assert.Contains("ペアレンタルコントロール情報", Column(p.Get<DataGridView>("gridError"), 0));
+                Assert.Contains("CERO: Please select a rating.", p.Get<List<RCMrcError>>("hErrorList").Select(e => e.getCause(false)));
             }
         }
 

@@ -40,6 +40,9 @@ namespace MasterEditorTWL.Tests
                 p.Get<ComboBox>("combRegion").SelectedIndex = 5;     // all regions: region free
                 Assert.True((bool)p.Call("saveSrl", master));
                 Assert.Equal(new byte[] { 0xFF, 0xFF, 0xFF, 0xFF }, File.ReadAllBytes(master).Skip(0x1B0).Take(4));
+
+                File.Delete(master);    // the opened ROM is gone: its copy fails with a message
+                Assert.Equal(new[] { "Error" }, Probe.Dismissing(() => Assert.False((bool)p.Call("saveMasterRom", path))));
             }
         }
 

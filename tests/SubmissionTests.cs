@@ -20,7 +20,7 @@ namespace MasterEditorTWL.Tests
             p.Get<TextBox>("tboxFurigana1").Text = "たろう";
             p.Get<TextBox>("tboxTel1").Text = "075-000-0000";
             p.Get<TextBox>("tboxMail1").Text = "taro@example.com";
-            p.Get<ComboBox>("combBackup").SelectedIndex = 1;
+            p.Get<ComboBox>("combBackup").SelectedIndex = 0;
         }
 
         [Fact]
@@ -46,7 +46,7 @@ namespace MasterEditorTWL.Tests
                     .ToDictionary(r => r.ChildNodes[0].InnerText, r => r.ChildNodes[1].InnerText);
                 Assert.Equal("Test Game", rows["製品名"]);
                 Assert.Equal("Nintendo Dev", rows["担当者1 貴社名"]);
-                Assert.Equal("64Kbit EEPROM", rows["バックアップメモリ"]);
+                Assert.Equal("4Kbit EEPROM", rows["バックアップメモリ"]);
                 Assert.Equal("あり", rows["UGC対応"]);
                 Assert.Equal("日本のみ", rows["リージョン"]);
                 Assert.Equal("B (12歳以上)", rows["CERO"]);
@@ -68,6 +68,7 @@ namespace MasterEditorTWL.Tests
                 p.Call("checkDeliverableForms");
                 Assert.False((bool)p.Call("isValidOnlyDeliverable"));
                 Assert.Equal(new[] { "ご氏名" }, p.Get<List<RCMrcError>>("hErrorList").Select(e => e.getName(true)));
+                Assert.False((bool)p.Call("checkNumRange", "99999999999", 0, 15, "提出バージョン", "Submission Ver.", false));
                 Assert.True((bool)p.Call("isValidAffectRom"));
             }
         }

@@ -111,8 +111,8 @@ namespace MasterEditorTWL.Tests
 
         public object Call(string method, params object[] args)
         {
-            MethodInfo info = typeof(Form1).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
-                .Single(m => m.Name == method && m.GetParameters().Length == args.Length);
+            MethodInfo info = typeof(Form1).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null,
+                args.Select(a => a == null ? typeof(object) : a.GetType()).ToArray(), null);
             try
             {
                 return info.Invoke(Form, args);

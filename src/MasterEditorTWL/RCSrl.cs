@@ -88,11 +88,8 @@ namespace MasterEditorTWL
         public ECSrlResult readFromFile(string filename)
         {
             byte[] rom = null;
+            List<RCSDKVersion> lastSDKList = this.hSDKList;     // 読み込めないときは前のROMの結果を残す
 
-            this.hErrorList = new List<RCMrcError>();
-            this.hWarnList = new List<RCMrcError>();
-            this.hSDKList = new List<RCSDKVersion>();
-            this.hLicenseList = new List<RCLicense>();
             try
             {
                 rom = File.ReadAllBytes(filename);
@@ -109,11 +106,16 @@ namespace MasterEditorTWL
             {
                 return ECSrlResult.ERROR_PLATFORM;
             }
+            this.hSDKList = new List<RCSDKVersion>();
             this.searchSDKVersion(rom);
             if (this.hSDKList.Count == 0)
             {
+                this.hSDKList = lastSDKList;
                 return ECSrlResult.ERROR_SDK;
             }
+            this.hErrorList = new List<RCMrcError>();
+            this.hWarnList = new List<RCMrcError>();
+            this.hLicenseList = new List<RCLicense>();
             this.searchLicense(rom);
 
             // ROM基本情報

@@ -59,7 +59,7 @@ namespace MasterEditorTWL
 				}
 				else
 				{
-					tboxCaptionEx.Text += "SDFC Register Accessible.\r\n";
+					tboxCaptionEx.Text += "SCFG Register Accessible.\r\n";
 				}
 			}
 		}
@@ -272,7 +272,7 @@ namespace MasterEditorTWL
 			{
 				if (comb.SelectedIndex < 0 || comb.SelectedIndex >= comb.Items.Count)
 				{
-					hErrorList.Add(new RCMrcError("ペアレンタルコントロール情報", 0u, 0u, msg + ": レーティングを選択してください。", "Parental Control", msg + ": Rating Pending is setting. When rating age is examined, Please submit again.", isDownGrade: true, affectRomModified: true));
+					hErrorList.Add(new RCMrcError("ペアレンタルコントロール情報", 0u, 0u, msg + ": レーティングを選択してください。", "Parental Control", msg + ": Please select a rating.", isDownGrade: true, affectRomModified: true));
 				}
 				if (comb.SelectedIndex == comb.Items.Count - 1)
 				{
@@ -336,7 +336,7 @@ namespace MasterEditorTWL
 				int val = int.Parse(strval);
 				return checkNumRange(val, min, max, labelJ, labelE, affectRom);
 			}
-			catch (FormatException)
+			catch (Exception)
 			{
 				return checkNumRange(max + 1, min, max, labelJ, labelE, affectRom);
 			}
@@ -515,7 +515,7 @@ namespace MasterEditorTWL
 			}
 			if (combBackup.SelectedIndex != combBackup.Items.Count - 1)
 			{
-				if (combBackup.SelectedIndex > 0)
+				if (combBackup.SelectedIndex >= 0)
 				{
 					hDeliv.hBackupMemory = combBackup.SelectedItem.ToString();
 				}

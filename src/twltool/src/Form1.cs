@@ -250,7 +250,14 @@ public partial class Form1 : System.Windows.Forms.Form
     // バックアップをコピー
     if ( filename.Equals(tboxFile.Text) == false )
     {
-      System.IO.File.Copy(tboxFile.Text, filename, true);
+      try
+      {
+        System.IO.File.Copy(tboxFile.Text, filename, true);
+      }
+      catch ( Exception ex )
+      {
+        return false;
+      }
     }
 
     // SRL書き出し実行
