@@ -1,5 +1,5 @@
 // スタンドイン: MSVC C++/CLI ランタイム (msvcm) の内部
-// Stand-in for the internals of the MSVC C++/CLI runtime that Module.cs's start-up part names.
+// Stand-in for the internals of the MSVC C++/CLI runtime that Module1.cs's start-up part names.
 // That runtime can't be had outside Visual C++; no job of the program runs through these
 // members. They only let Module1 compile: the lock object is stored, returned and cleared
 // as its callers expect, everything else does nothing.
