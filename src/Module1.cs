@@ -48,7 +48,7 @@ internal partial class Module1
     [FixedAddressValueType]
     internal static int lockRefCount;
 
-    // External Methodss
+    // External Methods
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -71,12 +71,12 @@ internal partial class Module1
     [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ff(string p0, System.Exception p1);
+    public static extern void ThrowModuleLoadException(string p0, System.Exception p1);
 
     [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ff(string p0);
+    public static extern void ThrowModuleLoadException(string p0);
 
     [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -86,12 +86,12 @@ internal partial class Module1
     [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void fh(System.Exception p0, System.Exception p1);
+    public static extern void ThrowNestedModuleLoadException(System.Exception p0, System.Exception p1);
 
     [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void fi(System.EventHandler p0);
+    public static extern void RegisterUnloadEventHandler(System.EventHandler p0);
 
     [DllImport("msvcrt", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError=true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -246,18 +246,12 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool CanInitialize()
     {
-        bool target;
-
-        target = __native_dllmain_reason == uint.MaxValue;
-        if (target)
+        if (__native_dllmain_reason == uint.MaxValue)
         {
             return true;
         }
 
-        bool target2;
-
-        target2 = __native_vcclrit_reason != uint.MaxValue;
-        if (target2)
+        if (__native_vcclrit_reason != uint.MaxValue)
         {
             return true;
         }
@@ -274,13 +268,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsInitialization()
     {
-        return (cs() && !bc) || (ct() && !be && __native_startup_state == __enative_startup_state.__uninitialized);
+        return (HasPerProcess() && !perProcessInitialized) || (HasNative() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool GetStartupFlag()
     {
-        return bd;
+        return startupFlag;
     }
 
     internal static void ResetUnloadRegistered()
@@ -321,14 +315,14 @@ internal partial class Module1
     internal static unsafe void InitializeDefaultDomain(LanguageSupport* languageSupport)
     {
         StoreMessage((__GCHandle*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        cw();
+        InitializeDefaultDomainCore();
     }
 
     [DebuggerStepThrough]
     internal static unsafe void RegisterUnloadEvents(LanguageSupport* languageSupport)
     {
         StoreMessage((__GCHandle*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
-        fi(DomainUnload);
+        RegisterUnloadEventHandler(DomainUnload);
     }
 
     internal static void RunAppExitCallbacks()
@@ -339,15 +333,15 @@ internal partial class Module1
     internal static unsafe int DefaultDomainExit(void* cookie)
     {
         _exit_callback();
-        bc = false;
-        if (bn)
+        perProcessInitialized = false;
+        if (nativeStartedByModule)
         {
             _cexit();
             __native_startup_state = __enative_startup_state.__uninitialized;
-            bn = false;
+            nativeStartedByModule = false;
         }
 
-        be = false;
+        nativeInitialized = false;
         return 0;
     }
 
@@ -357,13 +351,11 @@ internal partial class Module1
     {
         if (unloadRegistered != 0 && Interlocked.Exchange(ref domainUnloadHandled, 1) == 0)
         {
-            bool target;
-
-            target = Interlocked.Decrement(ref bf) == 0;
+            bool isLastDomain = Interlocked.Decrement(ref domainCount) == 0;
             _app_exit_callback();
-            if (target)
+            if (isLastDomain)
             {
-                dn();
+                UninitializeDefaultDomain();
             }
         }
     }
@@ -374,22 +366,20 @@ internal partial class Module1
     {
         try
         {
-            bool target;
-
-            target = Interlocked.Decrement(ref bf) == 0;
+            bool isLastDomain = Interlocked.Decrement(ref domainCount) == 0;
             RunAppExitCallbacks();
-            if (target)
+            if (isLastDomain)
             {
-                dn();
+                UninitializeDefaultDomain();
             }
         }
         catch (Exception exData)
         {
-            fh(innerException, exData);
+            ThrowNestedModuleLoadException(innerException, exData);
         }
         catch
         {
-            fh(innerException, null);
+            ThrowNestedModuleLoadException(innerException, null);
         }
     }
 
@@ -397,7 +387,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void Initialize(LanguageSupport* languageSupport)
     {
-        bool valueSource = false;
+        bool isDomainCounted = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
@@ -408,29 +398,29 @@ internal partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref bf);
-                valueSource = true;
+                Interlocked.Increment(ref domainCount);
+                isDomainCounted = true;
             }
 
-            dk(languageSupport);
+            InitializeAppDomain(languageSupport);
         }
         catch (Exception ex)
         {
-            if (valueSource)
+            if (isDomainCounted)
             {
                 Cleanup(languageSupport, ex);
             }
 
-            ff(LoadMessage((__GCHandle*)languageSupport), ex);
+            ThrowModuleLoadException(LoadMessage((__GCHandle*)languageSupport), ex);
         }
         catch
         {
-            if (valueSource)
+            if (isDomainCounted)
             {
                 Cleanup(languageSupport, null);
             }
 
-            ff(LoadMessage((__GCHandle*)languageSupport), null);
+            ThrowModuleLoadException(LoadMessage((__GCHandle*)languageSupport), null);
         }
     }
 
@@ -494,14 +484,14 @@ internal partial class Module1
     internal static unsafe void SetLockObject(object value)
     {
         lockHandle = null;
-        ea(value);
+        StoreLockObject(value);
     }
 
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasLockObject()
     {
-        return eb() != null;
+        return GetLockObject() != null;
     }
 
     [DebuggerStepThrough]
@@ -509,9 +499,8 @@ internal partial class Module1
     {
         if (!HasLockObject())
         {
-            object objectValue = new object();
             lockHandle = null;
-            ea(objectValue);
+            StoreLockObject(new object());
             lockRefCount = 0;
         }
 
@@ -524,20 +513,20 @@ internal partial class Module1
         lockRefCount = lockRefCount - 1;
         if (lockRefCount == 0)
         {
-            ec();
+            ClearLockObject();
         }
     }
 
     [DebuggerStepThrough]
     internal static void EnterLock()
     {
-        Monitor.Enter(eb());
+        Monitor.Enter(GetLockObject());
     }
 
     [DebuggerStepThrough]
     internal static void ExitLock()
     {
-        Monitor.Exit(eb());
+        Monitor.Exit(GetLockObject());
     }
 
     [DebuggerStepThrough]
@@ -547,7 +536,7 @@ internal partial class Module1
         bool result = false;
         if (HasLockObject())
         {
-            Monitor.Enter(eb());
+            Monitor.Enter(GetLockObject());
             result = true;
         }
 
@@ -561,7 +550,7 @@ internal partial class Module1
         bool result = false;
         if (HasLockObject())
         {
-            Monitor.Exit(eb());
+            Monitor.Exit(GetLockObject());
             result = true;
         }
 
@@ -582,32 +571,30 @@ internal partial class Module1
         lockRefCount = lockRefCount - 1;
         if (lockRefCount == 0)
         {
-            ec();
+            ClearLockObject();
         }
     }
 
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        bool result = true;
-        int result2 = 0;
-        if (AcquireLockRef() == result)
+        int result = 0;
+        if (AcquireLockRef())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(128);
-            bs = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
-            bt = bs;
-            br = 32u;
-            result2 = 1;
+            __onexitbegin_m = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size_m = 32u;
+            result = 1;
         }
 
-        return result2;
+        return result;
     }
 
     [DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool flag = true;
-        if (AcquireLockRef() == flag)
+        if (AcquireLockRef())
         {
             IntPtr intPtr = Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
@@ -664,12 +651,10 @@ internal partial class Module1
     [STAThread]
     internal static int Main(string[] args)
     {
-        int ret = 0;
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
         Application.Run(new Form1());
-        ret = 0;
-        return ret;
+        return 0;
     }
 
     internal unsafe static void str_set(sbyte* pDst, String hSrc, int nMax, sbyte pad)
@@ -689,9 +674,8 @@ internal partial class Module1
     /// <returns>String型Mbit/Gbit</returns>
     internal static String calc_DeviceHeaderMediaSize(ValueType @byte)
     {
-        uint val = 1;
-        String ret = null;
-        val = val << (byte)@byte;
+        uint val = 1u << (byte)@byte;
+        String ret;
         if (val >= 1024)
         {
             ret = "Gbit";
@@ -778,114 +762,87 @@ internal partial class Module1
     /// <summary>
     /// 年齢制限テーブル
     /// </summary>
-    internal static byte[] So_FSK_ALL_ogn(int ogn)
+    internal static byte[] getRatingAges(int ogn)
     {
-        byte[] Or_cero = null;
-        byte[] Or_esrb = null;
-        byte[] Or_usk = null;
-        byte[] Or_pegi = null;
-        byte[] Or_pegi_prt = null;
-        byte[] Or_pegi_bbfc = null;
-        byte[] Or_oflc = null;
-
-        Or_cero = null;
-        Or_esrb = null;
-        Or_usk = null;
-        Or_pegi = null;
-        Or_pegi_prt = null;
-        Or_pegi_bbfc = null;
-        Or_oflc = null;
-
-        Or_cero = new Byte[] { 0x00 };
-        byte[] Os_ogn = Or_cero;
+        byte[] ages = new Byte[] { 0x00 };
 
         if (ogn == 0)
         {
-            Or_cero = new Byte[] { 0x00, 0x0c, 0x0f, 0x11, 0x12 };
-            Os_ogn = Or_cero;
+            ages = new Byte[] { 0x00, 0x0c, 0x0f, 0x11, 0x12 };
         }
         else if (ogn == 1)
         {
-            Or_esrb = new Byte[] { 0x00, 0x03, 0x06, 0x0a, 0x0d, 0x11 };
-            Os_ogn = Or_esrb;
+            ages = new Byte[] { 0x00, 0x03, 0x06, 0x0a, 0x0d, 0x11 };
         }
         else if (ogn == 3)
         {
-            Or_usk = new Byte[] { 0x00, 0x06, 0x0c, 0x10, 0x12 };
-            Os_ogn = Or_usk;
+            ages = new Byte[] { 0x00, 0x06, 0x0c, 0x10, 0x12 };
         }
         else if (ogn == 4)
         {
-            Or_pegi = new Byte[] { 0x00, 0x03, 0x07, 0x0c, 0x10, 0x12 };
-            Os_ogn = Or_pegi;
+            ages = new Byte[] { 0x00, 0x03, 0x07, 0x0c, 0x10, 0x12 };
         }
         else if (ogn == 6)
         {
-            Or_pegi_prt = new Byte[] { 0x00, 0x04, 0x06, 0x0c, 0x10, 0x12 };
-            Os_ogn = Or_pegi_prt;
+            ages = new Byte[] { 0x00, 0x04, 0x06, 0x0c, 0x10, 0x12 };
         }
         else if (ogn == 7)
         {
-            Or_pegi_bbfc = new Byte[] { 0x00, 0x03, 0x04, 0x07, 0x08, 0x0c, 0x0f, 0x10, 0x12 };
-            Os_ogn = Or_pegi_bbfc;
+            ages = new Byte[] { 0x00, 0x03, 0x04, 0x07, 0x08, 0x0c, 0x0f, 0x10, 0x12 };
         }
         else if (ogn == 8)
         {
-            Or_oflc = new Byte[] { 0x00, 0x07, 0x0e, 0x0f };
-            Os_ogn = Or_oflc;
+            ages = new Byte[] { 0x00, 0x07, 0x0e, 0x0f };
         }
 
-        return Os_ogn;
+        return ages;
+
     }
 
     /// <summary>
     /// 年齢制限表記配列
     /// </summary>
-    internal static String So_FSK_ALL_ss(int ogn)
+    internal static String getRatingOgnName(int ogn)
     {
-        String Ss = null;
-
-        Ss = "";
+        String name = "";
         if (ogn == 0)
         {
-            Ss = "CERO";
+            name = "CERO";
         }
         else if (ogn == 1)
         {
-            Ss = "ESRB";
+            name = "ESRB";
         }
         else if (ogn == 3)
         {
-            Ss = "USK";
+            name = "USK";
         }
         else if (ogn == 4)
         {
-            Ss = "PEGI(General)";
+            name = "PEGI(General)";
         }
         else if (ogn == 6)
         {
-            Ss = "PEGI(Portugal)";
+            name = "PEGI(Portugal)";
         }
         else if (ogn == 7)
         {
-            Ss = "PEGI and BBFC";
+            name = "PEGI and BBFC";
         }
         else if (ogn == 8)
         {
-            Ss = "OFLC";
+            name = "OFLC";
         }
 
-        return Ss;
+        return name;
     }
 
     /// <summary>
     /// テキスト内の検索パターン箇所のアドレス群
     /// </summary>
-    internal unsafe static System.Collections.Generic.List<uint> boyerMoore(byte* text, uint textLen, byte* pattern, uint patternLen, [MarshalAs(UnmanagedType.U1)] bool enableLast)
+    internal unsafe static List<uint> searchPattern(byte* text, uint textLen, byte* pattern, uint patternLen, [MarshalAs(UnmanagedType.U1)] bool enableLast)
     {
-        System.Collections.Generic.List<uint> ret_list = null;
-        ret_list = new System.Collections.Generic.List<uint>();
-        ret_list.Clear();
+        List<uint> ret_list = new List<uint>();
 
 
         for (uint pos = 0; pos < textLen; pos++)
@@ -919,72 +876,51 @@ internal partial class Module1
         return ret_list;
     }
 
-    internal static XmlNode Rd_ps_GetChildNode(XmlElement root, String tag)
+    internal static XmlNode getChildNode(XmlElement root, String tag)
     {
-        XmlNode Rd_elem;
-        XmlNodeList node_list = null;
-        Rd_elem = null;
+        XmlNode node = null;
+        XmlNodeList node_list = root.GetElementsByTagName(tag);
 
-        node_list = root.GetElementsByTagName(tag);
-
-        Rd_elem = null;
         if (node_list != null)
         {
-            Rd_elem = node_list.Item(0);
+            node = node_list.Item(0);
         }
 
-        return Rd_elem;
+        return node;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool xparValue(XmlElement root, string tag, string val)
     {
-        XmlNode node = null;
-        node = Rd_ps_GetChildNode(root, tag);
-        bool result;
-        if (node != null && node.FirstChild != null && node.FirstChild.Value.Equals(val))
-        {
-            result = true;
-        }
-        else
-        {
-            result = false;
-        }
-
-        return result;
+        XmlNode node = getChildNode(root, tag);
+        return node != null && node.FirstChild != null && node.FirstChild.Value.Equals(val);
     }
 
     internal static String xpar(XmlElement root, string xpath)
     {
-        XmlNode node = null;
-        node = root.SelectSingleNode(xpath);
-        string result;
+        XmlNode node = root.SelectSingleNode(xpath);
         if (node != null && node.FirstChild != null && node.FirstChild.Value != null)
         {
-            result = node.FirstChild.Value;
-        }
-        else
-        {
-            result = null;
+            return node.FirstChild.Value;
         }
 
-        return result;
+        return null;
     }
 
     internal static void addElementWithText(XmlDocument doc, XmlElement parent, string tag, string text)
     {
-        XmlElement elem = null;
         if (string.IsNullOrEmpty(text))
         {
             return;
         }
 
-        elem = doc.CreateElement(tag);
+        XmlElement elem = doc.CreateElement(tag);
+
         elem.AppendChild(doc.CreateTextNode(text));
         parent.AppendChild(elem);
     }
 
-    internal static uint refreshByteBit(uint val)
+    internal static uint countBits(uint val)
     {
         uint temp = val;
         temp = (temp >> 1 & 0x55555555) + (temp & 0x55555555);

@@ -11,27 +11,27 @@ internal partial class Module1
     internal static uint __native_vcclrit_reason = uint.MaxValue;
     internal static __enative_startup_state __native_startup_state;
 
-    internal static bool bc;
-    internal static bool bd;
-    internal static bool be;
-    internal static int bf;
-    internal static bool bn;
-    internal static uint br;
-    internal static unsafe delegate*<void>* bs;
-    internal static unsafe delegate*<void>* bt;
+    internal static bool perProcessInitialized;
+    internal static bool startupFlag;
+    internal static bool nativeInitialized;
+    internal static int domainCount;
+    internal static bool nativeStartedByModule;
+    internal static uint __exit_list_size_m;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
+    internal static unsafe delegate*<void>* __onexitend_m;
 
     private static object lockObject;
 
-    internal static bool cs() { return false; }
-    internal static bool ct() { return false; }
-    internal static void cw() { }
-    internal static unsafe void dk(LanguageSupport* languageSupport) { }
-    internal static void dn() { }
+    internal static bool HasPerProcess() { return false; }
+    internal static bool HasNative() { return false; }
+    internal static void InitializeDefaultDomainCore() { }
+    internal static unsafe void InitializeAppDomain(LanguageSupport* languageSupport) { }
+    internal static void UninitializeDefaultDomain() { }
 
     // ロックオブジェクトの保存・取得・解放
-    internal static void ea(object value) { lockObject = value; }
-    internal static object eb() { return lockObject; }
-    internal static void ec() { lockObject = null; }
+    internal static void StoreLockObject(object value) { lockObject = value; }
+    internal static object GetLockObject() { return lockObject; }
+    internal static void ClearLockObject() { lockObject = null; }
 
     internal static void _app_exit_callback() { }
     internal static void _exit_callback() { }

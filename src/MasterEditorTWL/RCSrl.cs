@@ -64,7 +64,7 @@ namespace MasterEditorTWL
         public List<RCMrcError> hWarnList { get; private set; }
         public RCMrcSpecialList hMrcSpecialList { get; private set; }
 
-        // マスターROMに登録するレーティング団体(So_FSK_ALL_ogn の番号)
+        // マスターROMに登録するレーティング団体(getRatingAges の番号)
         private static readonly int[] hOgnArray = { 0, 1, 3, 4, 6, 7, 8 };
         // Shared2ファイルサイズのオフセット
         private static readonly int[] hShared2OffsetArray = { 0x20C, 0x20D, 0x214, 0x215, 0x216, 0x217 };
@@ -248,7 +248,7 @@ namespace MasterEditorTWL
                 // レーティング
                 foreach (int k in hOgnArray)
                 {
-                    byte[] table = Module1.So_FSK_ALL_ogn(k);
+                    byte[] table = Module1.getRatingAges(k);
                     int index = this.hArrayParentalIndex[k];
                     if (index < 0)
                     {
@@ -302,7 +302,7 @@ namespace MasterEditorTWL
         {
             fixed (byte* pText = rom, pPattern = pattern)
             {
-                return Module1.boyerMoore(pText, (uint)rom.Length, pPattern, (uint)pattern.Length, false);
+                return Module1.searchPattern(pText, (uint)rom.Length, pPattern, (uint)pattern.Length, false);
             }
         }
 
@@ -349,7 +349,7 @@ namespace MasterEditorTWL
         // レーティングのバイトをコンボボックスの番号にする
         private static int parentalIndex(int ogn, byte rating)
         {
-            byte[] table = Module1.So_FSK_ALL_ogn(ogn);
+            byte[] table = Module1.getRatingAges(ogn);
             if ((rating & 0x80) == 0)
             {
                 return -1;
@@ -387,7 +387,7 @@ namespace MasterEditorTWL
 
         private void checkParental(bool inRegion, int ogn)
         {
-            string name = Module1.So_FSK_ALL_ss(ogn);
+            string name = Module1.getRatingOgnName(ogn);
             uint off = (uint)(0x2F0 + ogn);
             int index = this.hArrayParentalIndex[ogn];
 
@@ -400,7 +400,7 @@ namespace MasterEditorTWL
                 this.hErrorList.Add(new RCMrcError("ペアレンタルコントロール情報", off, off, name + ": レーティングが設定されていないか、年齢が不正です。",
                     "Parental Control", name + ": Rating is not set or its age is illegal.", true, true));
             }
-            else if (index == Module1.So_FSK_ALL_ogn(ogn).Length)
+            else if (index == Module1.getRatingAges(ogn).Length)
             {
                 this.hWarnList.Add(new RCMrcError("ペアレンタルコントロール情報", off, off, name + ": 審査中指定がされています。審査が決まりしだい、再提出してください。",
                     "Parental Control", name + ": Rating Pending is set. When the rating is decided, please submit again.", true, true));
