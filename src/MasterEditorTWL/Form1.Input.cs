@@ -272,11 +272,11 @@ namespace MasterEditorTWL
 			{
 				if (comb.SelectedIndex < 0 || comb.SelectedIndex >= comb.Items.Count)
 				{
-					hErrorList.Add(new RCMrcError("ペアレンタルコントロール情報", 0u, 0u, msg + ": レーティングを選択してください。", "Parental Control", msg + ": Please select a rating.", isDownGrade: true, affectRomModified: true));
+					hErrorList.Add(new RCMrcError("ペアレンタルコントロール情報", 0u, 0u, msg + ": レーティングを選択してください。", "Parental Control", msg + ": Please select a rating.", enableModify: true, affectRom: true));
 				}
 				if (comb.SelectedIndex == comb.Items.Count - 1)
 				{
-					hWarnList.Add(new RCMrcError("ペアレンタルコントロール情報", 0u, 0u, msg + ": 審査中指定がされています。審査が決まりしだい、再提出してください。", "Parental Control", msg + ": Save ROM data as Game soft which needs rating examinination.", isDownGrade: true, affectRomModified: true));
+					hWarnList.Add(new RCMrcError("ペアレンタルコントロール情報", 0u, 0u, msg + ": 審査中指定がされています。審査が決まりしだい、再提出してください。", "Parental Control", msg + ": Save ROM data as Game soft which needs rating examinination.", enableModify: true, affectRom: true));
 				}
 			}
 		}
@@ -320,7 +320,7 @@ namespace MasterEditorTWL
 			text3 = formtext.Replace(" ", "");
 			if (formtext == null || formtext.Equals("") || text3.Equals(""))
 			{
-				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, isDownGrade: true, affectRom));
+				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, enableModify: true, affectRom));
 			}
 			else
 			{
@@ -350,7 +350,7 @@ namespace MasterEditorTWL
 			text2 = "Invalidate range of value. Please retry.";
 			if (val < min || max < val)
 			{
-				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, isDownGrade: true, affectRom));
+				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, enableModify: true, affectRom));
 				return false;
 			}
 			return true;
@@ -364,7 +364,7 @@ namespace MasterEditorTWL
 			text2 = "One item is not selected.";
 			if (box.SelectedIndex < 0)
 			{
-				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, isDownGrade: true, affectRom));
+				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, enableModify: true, affectRom));
 			}
 			return true;
 		}

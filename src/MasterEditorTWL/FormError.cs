@@ -216,14 +216,11 @@ namespace MasterEditorTWL
         /// <param name="isJapanese">true:日本語 false:英語</param>
         public void setGridError(List<RCMrcError> list, Boolean isJapanese)
         {
-            RCMrcError err = null;
-
             gridError.Rows.Clear();
             if (list != null)
             {
-                foreach (RCMrcError target in list)
+                foreach (RCMrcError err in list)
                 {
-                    err = target;
                     gridError.Rows.Add(err.getAll(isJapanese));
                 }
             }
@@ -237,13 +234,11 @@ namespace MasterEditorTWL
         /// <param name="isJapanese">true:日本語 false:英語</param>
         public void setGridWarn(List<RCMrcError> list, Boolean isJapanese)
         {
-            RCMrcError err = null;
             gridWarn.Rows.Clear();
             if (list != null)
             {
-                foreach (RCMrcError target in list)
+                foreach (RCMrcError err in list)
                 {
-                    err = target;
                     gridWarn.Rows.Add(err.getAll(isJapanese));
                 }
             }
@@ -257,24 +252,19 @@ namespace MasterEditorTWL
         /// <param name="isJapanese">true:日本語 false:英語</param>
         public void overloadGridError(List<RCMrcError> listLo, List<RCMrcError> listHi, Boolean isJapanese)
         {
-            RCMrcError loErr = null;
-            RCMrcError hiErr = null;
-
             gridError.Rows.Clear();
             if (listLo != null)
             {
-                foreach (RCMrcError target in listLo)
+                foreach (RCMrcError loErr in listLo)
                 {
-                    loErr = target;
                     if (loErr.EnableModify == false)
                         gridError.Rows.Add(loErr.getAll(isJapanese));
                 }
             }
             if (listHi != null)
             {
-                foreach (RCMrcError target in listHi)
+                foreach (RCMrcError hiErr in listHi)
                 {
-                    hiErr = target;
                     gridError.Rows.Add(hiErr.getAll(isJapanese));
                 }
             }
@@ -289,24 +279,21 @@ namespace MasterEditorTWL
         /// <param name="isJapanese">true:日本語 false:英語</param>
         public void overloadGridWarn(List<RCMrcError> listLo, List<RCMrcError> listHi, Boolean isJapanese)
         {
-            RCMrcError loErr = null;
-            RCMrcError hiErr = null;
             gridWarn.Rows.Clear();
             if (listLo != null)
             {
-                foreach (RCMrcError target in listLo)
+                foreach (RCMrcError loErr in listLo)
                 {
-                    loErr = target;
                     if (loErr.EnableModify == false)
                         gridWarn.Rows.Add(loErr.getAll(isJapanese));
                 }
             }
             if (listHi != null)
             {
-                foreach (RCMrcError target in listHi)
+                foreach (RCMrcError hiErr in listHi)
                 {
-                    hiErr = target;
                     gridWarn.Rows.Add(hiErr.getAll(isJapanese));
+
                 }
             }
         }

@@ -4,8 +4,7 @@ namespace MasterEditorTWL
 	{
 		public RCLicense(string pub, string name)
 		{
-			bool flag = pub == null;
-			if (flag)
+			if (pub == null)
 			{
 				this.hPublisher = "";
 			}
@@ -13,8 +12,7 @@ namespace MasterEditorTWL
 			{
 				this.hPublisher = pub;
 			}
-			bool flag2 = name == null;
-			if (flag2)
+			if (name == null)
 			{
 				this.hName = "";
 			}

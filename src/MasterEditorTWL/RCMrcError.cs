@@ -2,10 +2,9 @@ namespace MasterEditorTWL
 {
 	public partial class RCMrcError
 	{
-		public RCMrcError(string name, uint beg, uint end, string msg, string nameE, string msgE, bool isDownGrade, bool affectRomModified)
+		public RCMrcError(string name, uint beg, uint end, string msg, string nameE, string msgE, bool enableModify, bool affectRom)
 		{
-			bool flag = name == null;
-			if (flag)
+			if (name == null)
 			{
 				this.hName = "";
 			}
@@ -13,8 +12,7 @@ namespace MasterEditorTWL
 			{
 				this.hName = name;
 			}
-			bool flag2 = nameE == null;
-			if (flag2)
+			if (nameE == null)
 			{
 				this.hNameE = "";
 			}
@@ -24,8 +22,7 @@ namespace MasterEditorTWL
 			}
 			this.hBegin = beg;
 			this.hEnd = end;
-			bool flag3 = msg == null;
-			if (flag3)
+			if (msg == null)
 			{
 				this.hMsg = "";
 			}
@@ -33,8 +30,7 @@ namespace MasterEditorTWL
 			{
 				this.hMsg = msg;
 			}
-			bool flag4 = msgE == null;
-			if (flag4)
+			if (msgE == null)
 			{
 				this.hMsgE = "";
 			}
@@ -42,8 +38,8 @@ namespace MasterEditorTWL
 			{
 				this.hMsgE = msgE;
 			}
-			this.hEnableModify = isDownGrade;
-			this.hAffectRom = affectRomModified;
+			this.hEnableModify = enableModify;
+			this.hAffectRom = affectRom;
 		}
 
 		private RCMrcError()

@@ -6,8 +6,7 @@ namespace MasterEditorTWL
 	{
 		public RCSDKVersion(string ver, uint code, bool isStatic)
 		{
-			bool flag = ver == null;
-			if (flag)
+			if (ver == null)
 			{
 				this.hVersion = "";
 			}
