@@ -43,7 +43,6 @@ namespace MasterEditorTWL
 		private bool isValidOnlyDeliverable()
 		{
 			int count = 0;
-			count = 0;
 			foreach (RCMrcError work in this.hErrorList)
 			{
 				if (work.AffectRom == false)
@@ -64,7 +63,6 @@ namespace MasterEditorTWL
 		private bool isValidAffectRom()
 		{
 			int count = 0;
-			count = 0;
 			foreach (RCMrcError work in hSrl.hErrorList)
 			{
 				if (work.EnableModify == false)
@@ -92,7 +90,6 @@ namespace MasterEditorTWL
 		private bool isValidAffectRomModified()
 		{
 			int count = 0;
-			count = 0;
 			foreach (RCMrcError work in this.hErrorList)
 			{
 				if (work.AffectRom == true)
@@ -180,8 +177,6 @@ namespace MasterEditorTWL
 			SaveFileDialog dlg = null;
 			string fileName = null;
 
-			dlg = null;
-			fileName = "";
 
 			dlg = new SaveFileDialog();
 
@@ -219,8 +214,6 @@ namespace MasterEditorTWL
 			OpenFileDialog dlg = null;
 			string fileName = null;
 
-			dlg = null;
-			fileName = "";
 
 			dlg = new OpenFileDialog();
 
@@ -257,8 +250,6 @@ namespace MasterEditorTWL
 			SaveFileDialog dlg = null;
 			string fileName = null;
 
-			dlg = null;
-			fileName = "";
 			if (String.IsNullOrEmpty(tboxFile.Text))
 			{
 				errMsg("ROMデータファイルがオープンされていません。", "ROM file has not opened yet.");
@@ -305,8 +296,6 @@ namespace MasterEditorTWL
 			SaveFileDialog dlg = null;
 			string fileName = null;
 
-			dlg = null;
-			fileName = "";
 			if (String.IsNullOrEmpty(tboxFile.Text))
 			{
 				errMsg("ROMデータファイルがオープンされていません。", "ROM file has not opened yet.");
@@ -472,8 +461,6 @@ namespace MasterEditorTWL
 		{
 			string[] files = null;
 			string file = null;
-
-			file = null;
 
 			files = (string[])e.Data.GetData(DataFormats.FileDrop);
 			file = files[0];
@@ -651,15 +638,15 @@ namespace MasterEditorTWL
 
 		/**
 		 * <summary>アプリケーション破棄のトリガーです。</summary>
-		 * @param envelop  破棄許可のタイミング
+		 * @param disposing  破棄許可のタイミング
 		 */
-		protected override void Dispose(bool envelop)
+		protected override void Dispose(bool disposing)
 		{
-			if (envelop == true)
+			if (disposing == true)
 			{
 				try
 				{
-					this.init();
+					this.releaseComponents();
 				}
 				finally
 				{

@@ -980,7 +980,7 @@ public partial class Form1 : System.Windows.Forms.Form
     hSrl.hIsWirelessIcon   = rIsWirelessIcon.Checked;
 
     // リージョン
-    setRegionSrlPropaties();
+    setRegionSrlProperties();
 
     // レーティング
     setParentalSrlProperties();

@@ -9,16 +9,14 @@ namespace MasterEditorTWL
 	{
 		private void setSrlFormsCaptionEx()
 		{
-			bool flag = true;
-			string text = null;
 			if (string.IsNullOrEmpty(tboxFile.Text))
 			{
 				return;
 			}
-			text = "";
+			string text = "";
 			if (!(bool)hSrl.hIsLaunch)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					text += "ランチャー非表示.\r\n";
 				}
@@ -27,9 +25,9 @@ namespace MasterEditorTWL
 					text += "Not Display On the Launcher.\r\n";
 				}
 			}
-			if ((bool)hSrl.hIsDataOnly == flag)
+			if ((bool)hSrl.hIsDataOnly)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					text += "データ専用.\r\n";
 				}
@@ -40,9 +38,9 @@ namespace MasterEditorTWL
 			}
 			tboxAppTypeOther.Text = text;
 			tboxCaptionEx.Clear();
-			if (hSrl.hHasDSDLPlaySign != null && (bool)hSrl.hHasDSDLPlaySign == flag)
+			if (hSrl.hHasDSDLPlaySign != null && (bool)hSrl.hHasDSDLPlaySign)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					tboxCaptionEx.Text += "DSクローンブート対応.\r\n";
 				}
@@ -51,9 +49,9 @@ namespace MasterEditorTWL
 					tboxCaptionEx.Text += "DS Clone Boot.\r\n";
 				}
 			}
-			if (hSrl.hIsSCFGAccess != null && (bool)hSrl.hIsSCFGAccess == flag)
+			if (hSrl.hIsSCFGAccess != null && (bool)hSrl.hIsSCFGAccess)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					tboxCaptionEx.Text += "SCFGレジスタアクセス可能.\r\n";
 				}
@@ -70,46 +68,46 @@ namespace MasterEditorTWL
 			{
 				return false;
 			}
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
-			bool flag4 = false;
+			bool isJapan = false;
+			bool isAmerica = false;
+			bool isEurope = false;
+			bool isAustralia = false;
 			switch (combRegion.SelectedIndex)
 			{
 				case 0:
-					flag = true;
+					isJapan = true;
 					break;
 				case 1:
-					flag2 = true;
+					isAmerica = true;
 					break;
 				case 2:
-					flag3 = true;
+					isEurope = true;
 					break;
 				case 3:
-					flag4 = true;
+					isAustralia = true;
 					break;
 				case 4:
-					flag3 = true;
-					flag4 = true;
+					isEurope = true;
+					isAustralia = true;
 					break;
 				case 5:
-					flag = true;
-					flag2 = true;
-					flag3 = true;
-					flag4 = true;
+					isJapan = true;
+					isAmerica = true;
+					isEurope = true;
+					isAustralia = true;
 					break;
 			}
-			checkParentalForms(flag, combCERO, labCERO.Text);
-			checkParentalForms(flag2, combESRB, labESRB.Text);
-			checkParentalForms(flag3, combUSK, labUSK.Text);
-			checkParentalForms(flag3, combPEGI, labPEGI.Text);
-			checkParentalForms(flag3, combPEGI_PRT, labPEGI_PRT.Text);
-			checkParentalForms(flag3, combPEGI_BBFC, labPEGI_BBFC.Text);
-			checkParentalForms(flag4, combOFLC, labOFLC.Text);
+			checkParentalForms(isJapan, combCERO, labCERO.Text);
+			checkParentalForms(isAmerica, combESRB, labESRB.Text);
+			checkParentalForms(isEurope, combUSK, labUSK.Text);
+			checkParentalForms(isEurope, combPEGI, labPEGI.Text);
+			checkParentalForms(isEurope, combPEGI_PRT, labPEGI_PRT.Text);
+			checkParentalForms(isEurope, combPEGI_BBFC, labPEGI_BBFC.Text);
+			checkParentalForms(isAustralia, combOFLC, labOFLC.Text);
 			return isValidAffectRomModified();
 		}
 
-		private void setRegionSrlPropaties()
+		private void setRegionSrlProperties()
 		{
 			hSrl.hIsRegionJapan = false;
 			hSrl.hIsRegionAmerica = false;
@@ -144,40 +142,40 @@ namespace MasterEditorTWL
 
 		private void setRegionForms()
 		{
-			int num;
-			bool hIsRegionJapan = (bool)hSrl.hIsRegionJapan;
-			bool hIsRegionAmerica = (bool)hSrl.hIsRegionAmerica;
-			bool hIsRegionEurope = (bool)hSrl.hIsRegionEurope;
-			bool hIsRegionAustralia = (bool)hSrl.hIsRegionAustralia;
-			if (hIsRegionJapan && !hIsRegionAmerica && !hIsRegionEurope && !hIsRegionAustralia)
+			int index;
+			bool isJapan = (bool)hSrl.hIsRegionJapan;
+			bool isAmerica = (bool)hSrl.hIsRegionAmerica;
+			bool isEurope = (bool)hSrl.hIsRegionEurope;
+			bool isAustralia = (bool)hSrl.hIsRegionAustralia;
+			if (isJapan && !isAmerica && !isEurope && !isAustralia)
 			{
-				num = 0;
+				index = 0;
 			}
-			else if (!hIsRegionJapan && hIsRegionAmerica && !hIsRegionEurope && !hIsRegionAustralia)
+			else if (!isJapan && isAmerica && !isEurope && !isAustralia)
 			{
-				num = 1;
+				index = 1;
 			}
-			else if (!hIsRegionJapan && !hIsRegionAmerica && hIsRegionEurope && !hIsRegionAustralia)
+			else if (!isJapan && !isAmerica && isEurope && !isAustralia)
 			{
-				num = 2;
+				index = 2;
 			}
-			else if (!hIsRegionJapan && !hIsRegionAmerica && !hIsRegionEurope && hIsRegionAustralia)
+			else if (!isJapan && !isAmerica && !isEurope && isAustralia)
 			{
-				num = 3;
+				index = 3;
 			}
-			else if (!hIsRegionJapan && !hIsRegionAmerica && hIsRegionEurope && hIsRegionAustralia)
+			else if (!isJapan && !isAmerica && isEurope && isAustralia)
 			{
-				num = 4;
+				index = 4;
 			}
 			else
 			{
-				num = -1;
+				index = -1;
 			}
-			if (hIsRegionJapan && hIsRegionAmerica && hIsRegionEurope && hIsRegionAustralia)
+			if (isJapan && isAmerica && isEurope && isAustralia)
 			{
-				num = 5;
+				index = 5;
 			}
-			combRegion.SelectedIndex = num;
+			combRegion.SelectedIndex = index;
 			maskParentalForms();
 		}
 
@@ -312,15 +310,12 @@ namespace MasterEditorTWL
 		private bool checkTextForm(string formtext, string labelJ, string labelE, bool affectRom)
 		{
 			bool result = false;
-			string text = null;
-			string text2 = null;
-			string text3 = null;
-			text = "入力されていません。";
-			text2 = "No item is set. Please retry to input.";
-			text3 = formtext.Replace(" ", "");
-			if (formtext == null || formtext.Equals("") || text3.Equals(""))
+			string msgJ = "入力されていません。";
+			string msgE = "No item is set. Please retry to input.";
+			string compare = formtext.Replace(" ", "");
+			if (formtext == null || formtext.Equals("") || compare.Equals(""))
 			{
-				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, enableModify: true, affectRom));
+				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, msgJ, labelE, msgE, enableModify: true, affectRom));
 			}
 			else
 			{
@@ -344,13 +339,11 @@ namespace MasterEditorTWL
 
 		private bool checkNumRange(int val, int min, int max, string labelJ, string labelE, bool affectRom)
 		{
-			string text = null;
-			string text2 = null;
-			text = "値の範囲が不正です。やり直してください。";
-			text2 = "Invalidate range of value. Please retry.";
+			string msgJ = "値の範囲が不正です。やり直してください。";
+			string msgE = "Invalidate range of value. Please retry.";
 			if (val < min || max < val)
 			{
-				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, enableModify: true, affectRom));
+				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, msgJ, labelE, msgE, enableModify: true, affectRom));
 				return false;
 			}
 			return true;
@@ -358,32 +351,26 @@ namespace MasterEditorTWL
 
 		private bool checkBoxIndex(ComboBox box, string labelJ, string labelE, bool affectRom)
 		{
-			string text = null;
-			string text2 = null;
-			text = "選択されていません。";
-			text2 = "One item is not selected.";
+			string msgJ = "選択されていません。";
+			string msgE = "One item is not selected.";
 			if (box.SelectedIndex < 0)
 			{
-				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, text, labelE, text2, enableModify: true, affectRom));
+				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, msgJ, labelE, msgE, enableModify: true, affectRom));
 			}
 			return true;
 		}
 
 		private void setDeliverableProperties()
 		{
-			bool flag = true;
 			string compare = null;
-			RCSDKVersion rCSDKVersion = null;
-			compare = null;
 			hDeliv.hProductName = tboxProductName.Text;
 			hDeliv.hProductCode1 = tboxProductCode1.Text;
 			hDeliv.hProductCode2 = tboxProductCode2.Text;
 			hDeliv.hReleaseForeign = cboxReleaseForeign.Checked;
-			if (cboxReleaseForeign.Checked == flag)
+			if (cboxReleaseForeign.Checked)
 			{
 				hDeliv.hProductNameForeign = tboxProductNameForeign.Text;
 				hDeliv.hProductCode1Foreign = tboxProductCode1Foreign.Text;
-				hDeliv.hProductCode2Foreign = "";
 				hDeliv.hProductCode2Foreign = tboxProductCode2Foreign1.Text;
 				if (!string.IsNullOrEmpty(tboxProductCode2Foreign2.Text))
 				{
@@ -406,26 +393,24 @@ namespace MasterEditorTWL
 			hDeliv.hSubmitYear = dateSubmit.Value.Year;
 			hDeliv.hSubmitMonth = dateSubmit.Value.Month;
 			hDeliv.hSubmitDay = dateSubmit.Value.Day;
-			decimal value = numSubmitVersion.Value;
-			hDeliv.hSubmitVersion = decimal.ToInt32(value);
+			hDeliv.hSubmitVersion = decimal.ToInt32(numSubmitVersion.Value);
 			hDeliv.hSDK = null;
 			if (hSrl.hSDKList != null)
 			{
-				List<RCSDKVersion>.Enumerator enumerator = hSrl.hSDKList.GetEnumerator();
-				while (enumerator.MoveNext())
+				foreach (RCSDKVersion sdk in hSrl.hSDKList)
 				{
-					rCSDKVersion = enumerator.Current;
-					if (rCSDKVersion.IsStatic)
+					if (sdk.IsStatic)
 					{
-						hDeliv.hSDK = rCSDKVersion.Version;
+						hDeliv.hSDK = sdk.Version;
 					}
 				}
+
 			}
 			if (hDeliv.hSDK == null)
 			{
 				hDeliv.hSDK = "";
 			}
-			if (rSubmitPost.Checked == flag)
+			if (rSubmitPost.Checked)
 			{
 				hDeliv.hSubmitWay = rSubmitPost.Text;
 			}
@@ -433,29 +418,29 @@ namespace MasterEditorTWL
 			{
 				hDeliv.hSubmitWay = rSubmitHand.Text;
 			}
-			if (rUsageSale.Checked == flag)
+			if (rUsageSale.Checked)
 			{
 				hDeliv.hUsage = rUsageSale.Text;
 				hDeliv.hUsageOther = null;
 			}
-			else if (rUsageSample.Checked == flag)
+			else if (rUsageSample.Checked)
 			{
 				hDeliv.hUsage = rUsageSample.Text;
 				hDeliv.hUsageOther = null;
 			}
-			else if (rUsageDst.Checked == flag)
+			else if (rUsageDst.Checked)
 			{
 				hDeliv.hUsage = rUsageDst.Text;
 				hDeliv.hUsageOther = null;
 			}
-			else if (rUsageOther.Checked == flag)
+			else if (rUsageOther.Checked)
 			{
 				hDeliv.hUsage = rUsageOther.Text;
 				hDeliv.hUsageOther = tboxUsageOther.Text;
 			}
 			hDeliv.hCompany1 = tboxCompany1.Text + " " + tboxDepart1.Text;
 			hDeliv.hPerson1 = tboxPerson1.Text;
-			if (stripItemJapanese.Checked == flag)
+			if (stripItemJapanese.Checked)
 			{
 				hDeliv.hFurigana1 = tboxFurigana1.Text;
 			}
@@ -467,11 +452,11 @@ namespace MasterEditorTWL
 			hDeliv.hFax1 = tboxFax1.Text;
 			hDeliv.hMail1 = tboxMail1.Text;
 			hDeliv.hNTSC1 = tboxNTSC1.Text;
-			if (cboxIsInputPerson2.Checked == flag)
+			if (cboxIsInputPerson2.Checked)
 			{
 				hDeliv.hCompany2 = tboxCompany2.Text + " " + tboxDepart2.Text;
 				hDeliv.hPerson2 = tboxPerson2.Text;
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hFurigana2 = tboxFurigana2.Text;
 				}
@@ -530,7 +515,7 @@ namespace MasterEditorTWL
 			}
 			if (combRegion.SelectedIndex < 0)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hRegion = "不明";
 				}
@@ -545,7 +530,7 @@ namespace MasterEditorTWL
 			}
 			if (combCERO.SelectedIndex < 0)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hCERO = "不可";
 				}
@@ -560,7 +545,7 @@ namespace MasterEditorTWL
 			}
 			if (combESRB.SelectedIndex < 0)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hESRB = "不可";
 				}
@@ -575,7 +560,7 @@ namespace MasterEditorTWL
 			}
 			if (combUSK.SelectedIndex < 0)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hUSK = "不可";
 				}
@@ -590,7 +575,7 @@ namespace MasterEditorTWL
 			}
 			if (combPEGI.SelectedIndex < 0)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hPEGI = "不可";
 				}
@@ -605,7 +590,7 @@ namespace MasterEditorTWL
 			}
 			if (combPEGI_PRT.SelectedIndex < 0)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hPEGI_PRT = "不可";
 				}
@@ -620,7 +605,7 @@ namespace MasterEditorTWL
 			}
 			if (combPEGI_BBFC.SelectedIndex < 0)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hPEGI_BBFC = "不可";
 				}
@@ -635,7 +620,7 @@ namespace MasterEditorTWL
 			}
 			if (combOFLC.SelectedIndex < 0)
 			{
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					hDeliv.hOFLC = "不可";
 				}
@@ -654,35 +639,34 @@ namespace MasterEditorTWL
 
 		private bool checkDeliverableForms()
 		{
-			bool flag = true;
 			checkTextForm(tboxProductName.Text, "製品名", "Product Name", affectRom: false);
 			checkTextForm(tboxProductCode1.Text, "製品コード", "Product Code", affectRom: false);
 			checkTextForm(tboxProductCode2.Text, "製品コード", "Product Code", affectRom: false);
-			if (cboxReleaseForeign.Checked == flag)
+			if (cboxReleaseForeign.Checked)
 			{
 				checkTextForm(tboxProductNameForeign.Text, "製品名", "Product Name", affectRom: false);
 				checkTextForm(tboxProductCode1Foreign.Text, "製品コード", "Product Code", affectRom: false);
 				checkTextForm(tboxProductCode2Foreign1.Text, "製品コード", "Product Code", affectRom: false);
 			}
-			if (rUsageOther.Checked == flag)
+			if (rUsageOther.Checked)
 			{
 				checkTextForm(tboxUsageOther.Text, "用途", "Purpose", affectRom: false);
 			}
 			checkTextForm(tboxPerson1.Text, "ご氏名", "Contact", affectRom: false);
 			checkTextForm(tboxCompany1.Text, "貴社名", "Company", affectRom: false);
 			checkTextForm(tboxDepart1.Text, "部署名", "Dept.", affectRom: false);
-			if (stripItemJapanese.Checked == flag)
+			if (stripItemJapanese.Checked)
 			{
 				checkTextForm(tboxFurigana1.Text, "ふりがな", "ふりがな", affectRom: false);
 			}
 			checkTextForm(tboxTel1.Text, "Tel", "Tel", affectRom: false);
 			checkTextForm(tboxMail1.Text, "e-mail", "e-mail", affectRom: false);
-			if (cboxIsInputPerson2.Checked == flag)
+			if (cboxIsInputPerson2.Checked)
 			{
 				checkTextForm(tboxPerson2.Text, "ご氏名", "Contact", affectRom: false);
 				checkTextForm(tboxCompany2.Text, "貴社名", "Company", affectRom: false);
 				checkTextForm(tboxDepart2.Text, "部署名", "Dept.", affectRom: false);
-				if (stripItemJapanese.Checked == flag)
+				if (stripItemJapanese.Checked)
 				{
 					checkTextForm(tboxFurigana2.Text, "ふりがな", "ふりがな", affectRom: false);
 				}

@@ -91,13 +91,13 @@ namespace MasterEditorTWL
 
             // TWL拡張情報
             // コンボボックスを一旦退避
-            int comBackup = combBackup.SelectedIndex;
+            int savedIndex = combBackup.SelectedIndex;
             // グループボックス
             gboxProd.Text = "ROM生産情報(必ず入力してください)";
             // ラベル
             labBackup.Text = "バックアップメモリ";
             combBackup.Items.Clear();
-            object[] combBackup_arrayJ = new object[]{
+            combBackup.Items.AddRange(new object[]{
 				"4Kbit EEPROM",
 				"64Kbit EEPROM",
 				"512Kbit EEPROM",
@@ -107,9 +107,8 @@ namespace MasterEditorTWL
 				"8Mbit FLASH",
 				"なし",
 				"その他"
-			};
-            combBackup.Items.AddRange(combBackup_arrayJ);
-            combBackup.SelectedIndex = comBackup;
+			});
+            combBackup.SelectedIndex = savedIndex;
             labProductName.Text = "製品名";
             labProductCode.Text = "製品コード";
             labReleaseDate.Text = "発売予定日";
@@ -219,40 +218,38 @@ namespace MasterEditorTWL
             cboxIsUGC.Text = "UGC(User Generated Contents)対応";
             cboxIsPhotoEx.Text = "写真交換対応";
             // コンボボックスを一旦退避
-            comBackup = combRegion.SelectedIndex;
+            savedIndex = combRegion.SelectedIndex;
             combRegion.Items.Clear();
-            object[] combRegion_arrayJ =
+            combRegion.Items.AddRange(
                 new object[]{
 				"日本のみ",
 				"米国のみ",
 				"欧州のみ",
 				"豪州のみ",
 				"欧州および豪州"
-			};
-            combRegion.Items.AddRange(combRegion_arrayJ);
+			});
             combRegion.Items.Add("全リージョン");
-            combRegion.SelectedIndex = comBackup;
+            combRegion.SelectedIndex = savedIndex;
 
             // ROM情報: リージョンとレーティング情報セクション
             gboxParental.Text = "リージョンとリージョン情報";
             labParentalRating.Text = "レーティング年齢";
             // コンボボックスを一旦退避
-            comBackup = combCERO.SelectedIndex;
+            savedIndex = combCERO.SelectedIndex;
             combCERO.Items.Clear();
-            object[] combCERO_arrayJ = new object[]{
+            combCERO.Items.AddRange(new object[]{
 				"A (全年齢)",
 				"B (12歳以上)",
 				"C (15歳以上)",
 				"D (17歳以上)",
 				"Z (18歳以上)",
 				"審査中"
-			};
-            combCERO.Items.AddRange(combCERO_arrayJ);
-            combCERO.SelectedIndex = comBackup;
+			});
+            combCERO.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combESRB.SelectedIndex;
+            savedIndex = combESRB.SelectedIndex;
             combESRB.Items.Clear();
-            object[] combESRB_arrayJ = new object[]{
+            combESRB.Items.AddRange(new object[]{
 				"年齢制限なし(全年齢)",
 				"EC (3歳以上)",
 				"E (6歳以上)",
@@ -260,26 +257,24 @@ namespace MasterEditorTWL
 				"T (13歳以上)",
 				"M (17歳以上)",
 				"審査中"
-			};
-            combESRB.Items.AddRange(combESRB_arrayJ);
-            combESRB.SelectedIndex = comBackup;
+			});
+            combESRB.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combUSK.SelectedIndex;
+            savedIndex = combUSK.SelectedIndex;
             combUSK.Items.Clear();
-            object[] combUSK_arrayJ = new object[]{
+            combUSK.Items.AddRange(new object[]{
 				"年齢制限なし",
 				"6歳以上",
 				"12歳以上",
 				"16歳以上",
 				"青少年には不適切",
 				"審査中"
-			};
-            combUSK.Items.AddRange(combUSK_arrayJ);
-            combUSK.SelectedIndex = comBackup;
+			});
+            combUSK.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combPEGI.SelectedIndex;
+            savedIndex = combPEGI.SelectedIndex;
             combPEGI.Items.Clear();
-            object[] combPEGI_arrayJ = new object[]{
+            combPEGI.Items.AddRange(new object[]{
 				"年齢制限なし(全年齢)",
 				"3歳以上",
 				"7歳以上",
@@ -287,13 +282,12 @@ namespace MasterEditorTWL
 				"16歳以上",
 				"18歳以上",
 				"審査中"
-			};
-            combPEGI.Items.AddRange(combPEGI_arrayJ);
-            combPEGI.SelectedIndex = comBackup;
+			});
+            combPEGI.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combPEGI_PRT.SelectedIndex;
+            savedIndex = combPEGI_PRT.SelectedIndex;
             combPEGI_PRT.Items.Clear();
-            object[] combPEGI_PRT_arrayJ = new object[]{
+            combPEGI_PRT.Items.AddRange(new object[]{
 				"年齢制限なし(全年齢)",
 				"4歳以上",
 				"6歳以上",
@@ -301,13 +295,12 @@ namespace MasterEditorTWL
 				"16歳以上",
 				"18歳以上",
 				"審査中"
-			};
-            combPEGI_PRT.Items.AddRange(combPEGI_PRT_arrayJ);
-            combPEGI_PRT.SelectedIndex = comBackup;
+			});
+            combPEGI_PRT.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combPEGI_BBFC.SelectedIndex;
+            savedIndex = combPEGI_BBFC.SelectedIndex;
             combPEGI_BBFC.Items.Clear();
-            object[] combPEGI_BBFC_arrayJ = new object[]{
+            combPEGI_BBFC.Items.AddRange(new object[]{
 				"年齢制限なし(全年齢)",
 				"3歳以上",
                 "4歳以上推奨",
@@ -318,21 +311,19 @@ namespace MasterEditorTWL
 				"16歳以上",
 				"18歳以上",
 				"審査中"
-			};
-            combPEGI_BBFC.Items.AddRange(combPEGI_BBFC_arrayJ);
-            combPEGI_BBFC.SelectedIndex = comBackup;
+			});
+            combPEGI_BBFC.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combOFLC.SelectedIndex;
+            savedIndex = combOFLC.SelectedIndex;
             combOFLC.Items.Clear();
-            object[] combOFLC_arrayJ = new object[]{
+            combOFLC.Items.AddRange(new object[]{
 				"G",
 				"PG",
 				"M",
 				"MA15+",
 				"審査中"
-			};
-            combOFLC.Items.AddRange(combOFLC_arrayJ);
-            combOFLC.SelectedIndex = comBackup;
+			});
+            combOFLC.SelectedIndex = savedIndex;
 
 
             // エラーセクション----------
@@ -443,13 +434,13 @@ namespace MasterEditorTWL
 
             // TWL拡張情報
             // コンボボックスを一旦退避
-            int comBackup = combBackup.SelectedIndex;
+            int savedIndex = combBackup.SelectedIndex;
             // グループボックス
             gboxProd.Text = "ROM Production Info.";
             // ラベル
             labBackup.Text = "Backup Memory";
             combBackup.Items.Clear();
-            object[] combBackup_arrayE = new object[]{
+            combBackup.Items.AddRange(new object[]{
 				"4Kbit EEPROM",
 				"64Kbit EEPROM",
 				"512Kbit EEPROM",
@@ -459,9 +450,8 @@ namespace MasterEditorTWL
 				"8Mbit FLASH",
 				"Nothing",
 				"Other"
-			};
-            combBackup.Items.AddRange(combBackup_arrayE);
-            combBackup.SelectedIndex = comBackup;
+			});
+            combBackup.SelectedIndex = savedIndex;
             labProductName.Text = "Product Name";
             labProductCode.Text = "Product Code";
             labReleaseDate.Text = "Launch Date";
@@ -574,38 +564,36 @@ namespace MasterEditorTWL
             cboxIsUGC.Text = "UGC(User Generated Contents) Support";
             cboxIsPhotoEx.Text = "Photo Exchange Support";
             // コンボボックスを一旦退避
-            comBackup = combRegion.SelectedIndex;
+            savedIndex = combRegion.SelectedIndex;
             combRegion.Items.Clear();
-            object[] combRegion_arrayE =
+            combRegion.Items.AddRange(
                 new object[]{
 				"Japan Only",
 				"USA Only",
 				"Europe Only",
 				"Australia Only",
 				"Europe and Australia"
-			};
-            combRegion.Items.AddRange(combRegion_arrayE);
+			});
             combRegion.Items.Add("All Region");
-            combRegion.SelectedIndex = comBackup;
+            combRegion.SelectedIndex = savedIndex;
             gboxParental.Text = "Region and Rating Information";
             labParentalRating.Text = "Rating Information";
             // コンボボックスを一旦退避
-            comBackup = combCERO.SelectedIndex;
+            savedIndex = combCERO.SelectedIndex;
             combCERO.Items.Clear();
-            object[] combCERO_arrayJ = new object[]{
+            combCERO.Items.AddRange(new object[]{
 				"A (All ages)",
 				"B (aged 12 or older)",
 				"C (aged 15 or older)",
 				"D (aged 17 or older)",
 				"Z (aged 18 or older)",
 				"Rating Pending"
-			};
-            combCERO.Items.AddRange(combCERO_arrayJ);
-            combCERO.SelectedIndex = comBackup;
+			});
+            combCERO.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combESRB.SelectedIndex;
+            savedIndex = combESRB.SelectedIndex;
             combESRB.Items.Clear();
-            object[] combESRB_arrayJ = new object[]{
+            combESRB.Items.AddRange(new object[]{
 				"All ages",
 				"EC (aged 3 or older)",
 				"E (aged 6 or older)",
@@ -613,26 +601,24 @@ namespace MasterEditorTWL
 				"T (aged 13 or older)",
 				"M (aged 17 or older)",
 				"Rating Pending"
-			};
-            combESRB.Items.AddRange(combESRB_arrayJ);
-            combESRB.SelectedIndex = comBackup;
+			});
+            combESRB.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combUSK.SelectedIndex;
+            savedIndex = combUSK.SelectedIndex;
             combUSK.Items.Clear();
-            object[] combUSK_arrayJ = new object[]{
+            combUSK.Items.AddRange(new object[]{
 				"All ages",
 				"aged 6 or older",
 				"aged 12 or older",
 				"aged 16 or older",
 				"Inadequent for young",
 				"Rating Pending"
-			};
-            combUSK.Items.AddRange(combUSK_arrayJ);
-            combUSK.SelectedIndex = comBackup;
+			});
+            combUSK.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combPEGI.SelectedIndex;
+            savedIndex = combPEGI.SelectedIndex;
             combPEGI.Items.Clear();
-            object[] combPEGI_arrayJ = new object[]{
+            combPEGI.Items.AddRange(new object[]{
 				"All ages",
 				"aged 3 or older",
 				"aged 7 or older",
@@ -640,13 +626,12 @@ namespace MasterEditorTWL
 				"aged 16 or older",
 				"aged 18 or older",
 				"Rating Pending"
-			};
-            combPEGI.Items.AddRange(combPEGI_arrayJ);
-            combPEGI.SelectedIndex = comBackup;
+			});
+            combPEGI.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combPEGI_PRT.SelectedIndex;
+            savedIndex = combPEGI_PRT.SelectedIndex;
             combPEGI_PRT.Items.Clear();
-            object[] combPEGI_PRT_arrayJ = new object[]{
+            combPEGI_PRT.Items.AddRange(new object[]{
 				"All ages",
 				"aged 4 or older",
 				"aged 6 or older",
@@ -654,13 +639,12 @@ namespace MasterEditorTWL
 				"aged 16 or older",
 				"aged 18 or older",
 				"Rating Pending"
-			};
-            combPEGI_PRT.Items.AddRange(combPEGI_PRT_arrayJ);
-            combPEGI_PRT.SelectedIndex = comBackup;
+			});
+            combPEGI_PRT.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combPEGI_BBFC.SelectedIndex;
+            savedIndex = combPEGI_BBFC.SelectedIndex;
             combPEGI_BBFC.Items.Clear();
-            object[] combPEGI_BBFC_arrayJ = new object[]{
+            combPEGI_BBFC.Items.AddRange(new object[]{
 				"All ages",
 				"aged 3 or older",
 				"aged 4 or older recommended",
@@ -671,21 +655,19 @@ namespace MasterEditorTWL
 				"aged 16 or older",
 				"aged 18 or older",
 				"Rating Pending"
-			};
-            combPEGI_BBFC.Items.AddRange(combPEGI_BBFC_arrayJ);
-            combPEGI_BBFC.SelectedIndex = comBackup;
+			});
+            combPEGI_BBFC.SelectedIndex = savedIndex;
             // コンボボックスを一旦退避
-            comBackup = combOFLC.SelectedIndex;
+            savedIndex = combOFLC.SelectedIndex;
             combOFLC.Items.Clear();
-            object[] combOFLC_arrayJ = new object[]{
+            combOFLC.Items.AddRange(new object[]{
 				"G",
 				"PG",
 				"M",
 				"MA15+",
 				"Rating Pending"
-			};
-            combOFLC.Items.AddRange(combOFLC_arrayJ);
-            combOFLC.SelectedIndex = comBackup;
+			});
+            combOFLC.SelectedIndex = savedIndex;
 
 
             // エラーセクション----------
@@ -831,9 +813,8 @@ namespace MasterEditorTWL
             if (err.AffectRom == true &&
                 err.EnableModify == false)
             {
-                Color gridError_Rows_DefaultCellStyle_ForeColor = Color.Red;
                 this.gridError.Rows[gridError.Rows.Count - 2].DefaultCellStyle.ForeColor
-                    = gridError_Rows_DefaultCellStyle_ForeColor;
+                    = Color.Red;
             }
             else if (err.AffectRom == true &&
                 err.EnableModify == true)
@@ -852,9 +833,8 @@ namespace MasterEditorTWL
             if (err.AffectRom == true &&
                 err.EnableModify == false)
             {
-                Color gridError_Rows_DefaultCellStyle_ForeColor = Color.Red;
                 this.gridWarn.Rows[this.gridWarn.Rows.Count - 2].DefaultCellStyle.ForeColor
-                    = gridError_Rows_DefaultCellStyle_ForeColor;
+                    = Color.Red;
             } 
             else if (err.AffectRom == true &&
                 err.EnableModify == true)

@@ -274,7 +274,6 @@ namespace MasterEditorTWL
 
         public Form1()
         {
-            System.Reflection.Assembly assem = null;
             bool bComplete = false;
 
             try
@@ -292,14 +291,12 @@ namespace MasterEditorTWL
                 this.hIsCheckedPhotoEx = false;
 
                 //  バージョン情報の読み込み
-                assem = System.Reflection.Assembly.GetEntryAssembly();
                 this.labAssemblyVersion.Text = "ver." + this.getVersion();
 
                 this.hIsSpreadSheet = true;
                 this.hIsReadOnly = false;
 
-                DateTime tmpNow = DateTime.Now;
-                this.dateRelease.Value = tmpNow;
+                this.dateRelease.Value = DateTime.Now;
                 this.dateSubmit.Value = DateTime.Now;
 
                 this.combRegion.Items.Add( "全リージョン" );
@@ -346,7 +343,7 @@ namespace MasterEditorTWL
         /// <summary>
         /// 解放
         /// </summary>
-        private void init()
+        private void releaseComponents()
         {
             if ( this.components != null )
             {
