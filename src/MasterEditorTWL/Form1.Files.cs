@@ -1,5 +1,3 @@
-// Form1.cs
-
 #define DEBUG
 
 
@@ -9,10 +7,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using static Module1;
-
-#if DEBUG
 using System.Xml;
-#endif
 
 namespace MasterEditorTWL
 {
@@ -33,13 +28,13 @@ public partial class Form1 : System.Windows.Forms.Form
       doc.XmlResolver = null;
       doc.Load("../resource/ini.xml");
     }
-    catch ( System.IO.FileNotFoundException ex )
+    catch ( System.IO.FileNotFoundException )
     {
       errMsg("設定ファイルが見つかりません。",
              "Setting file is not found.");
       return;
     }
-    catch ( System.Exception ex )
+    catch ( System.Exception )
     {
       errMsg("設定ファイルを開くことができませんでした。",
              "Setting file can't be opened.");
@@ -81,7 +76,7 @@ public partial class Form1 : System.Windows.Forms.Form
         uint sdkVer    = (major << 24) | (minor << 16) | (relStep & 0xffff);
         hSrl.hMrcSpecialList.hSDKVer = sdkVer;
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         errMsg("設定ファイル中のSDKバージョンが読み込めませんでした。バージョンは0とみなされます。",
                "SDK ver. can't be read from setting file. Therefore it is set by 0.");
@@ -95,7 +90,7 @@ public partial class Form1 : System.Windows.Forms.Form
           hSrl.hMrcSpecialList.hShared2SizeArray[i] = sizeTmp;
         }
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         errMsg("設定ファイル中のShared2ファイルサイズが読み込めませんでした。サイズはすべて0とみなされます。",
                "One of shared2 file sizes can't be read from setting file. Therefore they are set by 0.");
@@ -254,7 +249,7 @@ public partial class Form1 : System.Windows.Forms.Form
       {
         System.IO.File.Copy(tboxFile.Text, filename, true);
       }
-      catch ( Exception ex )
+      catch ( Exception )
       {
         return false;
       }
@@ -312,13 +307,10 @@ public partial class Form1 : System.Windows.Forms.Form
     XmlElement elem = null;
     XmlElement elemMw = null;
     XmlElement elemMws = null;
-    RCLicense  mw = null;
 
-    System.Reflection.Assembly asm = null;
 
     // 新規XMLドキュメント組み立て
     elem   = doc.CreateElement("twl-master-editor");
-    asm    = System.Reflection.Assembly.GetEntryAssembly();
     elem.SetAttribute("version", getVersion());
     doc.AppendChild(elem);
 
@@ -342,9 +334,8 @@ public partial class Form1 : System.Windows.Forms.Form
     elem.AppendChild(elemMws);
     if (hSrl.hLicenseList != null)
     {
-      foreach (RCLicense tmp in hSrl.hLicenseList)
+      foreach (RCLicense mw in hSrl.hLicenseList)
       {
-        mw = tmp;
         elemMw   = doc.CreateElement("middleware");
         addElementWithText(doc, elemMw, "publisher", mw.Publisher);
         addElementWithText(doc, elemMw, "name"     , mw.Name);
@@ -373,7 +364,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
       doc.Save(filename);
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       return false;
     }
@@ -391,8 +382,7 @@ public partial class Form1 : System.Windows.Forms.Form
     // 処理本体
     //
     tmpXml = "middleware-tmp.xml";
-    bool cnt = saveMiddlewareListXml(tmpXml);
-    if ( cnt == false )
+    if ( saveMiddlewareListXml(tmpXml) == false )
       return false;
 
     // 一時XMLをXSLでHTMLに変換
@@ -401,7 +391,7 @@ public partial class Form1 : System.Windows.Forms.Form
       xsl.Load("../resource/middleware.xsl");
       xsl.Transform(tmpXml, filename);
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       System.IO.File.Delete(tmpXml);
       return false;
@@ -413,7 +403,6 @@ public partial class Form1 : System.Windows.Forms.Form
   private bool saveMiddlewareListXmlEmbeddedXsl(string filename)
   {
     XmlDocument doc;
-    XmlElement  elem;
     XmlDocumentType  elemDoctype = null;
     XmlProcessingInstruction elemXsl = null;
 
@@ -425,7 +414,6 @@ public partial class Form1 : System.Windows.Forms.Form
     //
     // XML作成
     //
-    elem     = null;
 
     // XmlDocument作成。XML宣言も書き込む
     doc = new XmlDocument();
@@ -440,13 +428,12 @@ public partial class Form1 : System.Windows.Forms.Form
     makeMiddlewareListXml(doc);
 
     // twl-master-editorの後半にくっつける
-    elem    = doc.DocumentElement;
     try
     {
       xslDoc.Load("../resource/middleware_e.xsl");
-      elem.AppendChild(doc.ImportNode(xslDoc.DocumentElement, true));
+      doc.DocumentElement.AppendChild(doc.ImportNode(xslDoc.DocumentElement, true));
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       return false;
     }
@@ -456,7 +443,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
       doc.Save(filename);
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       return false;
     }
@@ -469,8 +456,8 @@ public partial class Form1 : System.Windows.Forms.Form
   private void saveTmp(string filename)
   {
     XmlDocument doc = null;
-    XmlElement  elem = null;
     XmlElement  elemRoot = null;
+
     XmlElement  form = null;
 
     doc = new XmlDocument();
@@ -493,10 +480,8 @@ public partial class Form1 : System.Windows.Forms.Form
     addElementWithText(doc, form, "ProductCode2Foreign1" , tboxProductCode2Foreign1.Text);
     addElementWithText(doc, form, "ProductCode2Foreign2" , tboxProductCode2Foreign2.Text);
     addElementWithText(doc, form, "ProductCode2Foreign3" , tboxProductCode2Foreign3.Text);
-    decimal sv = numSubmitVersion.Value;
-    addElementWithText(doc, form, "SubmitVersion", sv.ToString());
-    int backup = combBackup.SelectedIndex;
-    addElementWithText(doc, form, "Backup", backup.ToString());
+    addElementWithText(doc, form, "SubmitVersion", numSubmitVersion.Value.ToString());
+    addElementWithText(doc, form, "Backup", combBackup.SelectedIndex.ToString());
     addElementWithText(doc, form, "BackupOther", tboxBackupOther.Text);
     addElementWithText(doc, form, "ReleaseForeign", (cboxReleaseForeign.Checked==true) ? "Y" : "N");
     addElementWithText(doc, form, "Remarks", tboxCaption.Text);
@@ -518,11 +503,8 @@ public partial class Form1 : System.Windows.Forms.Form
       addElementWithText(doc, form, "Purpose", "Other");
     }
     addElementWithText(doc, form, "PurposeOther", tboxUsageOther.Text);
-    DateTime tmpT;
-    tmpT = dateRelease.Value;
-    addElementWithText(doc, form, "ReleaseDate", tmpT.ToString());
-    tmpT = dateSubmit.Value;
-    addElementWithText(doc, form, "SubmitDate", tmpT.ToString());
+    addElementWithText(doc, form, "ReleaseDate", dateRelease.Value.ToString());
+    addElementWithText(doc, form, "SubmitDate", dateSubmit.Value.ToString());
     addElementWithText(doc, form, "Company1", tboxCompany1.Text);
     addElementWithText(doc, form, "Depart1" , tboxDepart1.Text);
     addElementWithText(doc, form, "Name1"   , tboxPerson1.Text);
@@ -553,23 +535,14 @@ public partial class Form1 : System.Windows.Forms.Form
       addElementWithText(doc, form, "DisplayIcon", "None");
     }
     addElementWithText(doc, form, "IsEULA", (cboxIsEULA.Checked==true) ? "Y" : "N");
-    int numTmp;
-    numTmp = combRegion.SelectedIndex;
-    addElementWithText(doc, form, "Region", numTmp.ToString());
-    numTmp = combCERO.SelectedIndex;
-    addElementWithText(doc, form, "RatingCERO"    , numTmp.ToString());
-    numTmp = combESRB.SelectedIndex;
-    addElementWithText(doc, form, "RatingESRB"    , numTmp.ToString());
-    numTmp = combUSK.SelectedIndex;
-    addElementWithText(doc, form, "RatingUSK"     , numTmp.ToString());
-    numTmp = combPEGI.SelectedIndex;
-    addElementWithText(doc, form, "RatingPEGI"    , numTmp.ToString());
-    numTmp = combPEGI_PRT.SelectedIndex;
-    addElementWithText(doc, form, "RatingPEGI_PRT", numTmp.ToString());
-    numTmp = combPEGI_BBFC.SelectedIndex;
-    addElementWithText(doc, form, "RatingPEGI_BBFC", numTmp.ToString());
-    numTmp = combOFLC.SelectedIndex;
-    addElementWithText(doc, form, "RatingOFLC"    , numTmp.ToString());
+    addElementWithText(doc, form, "Region", combRegion.SelectedIndex.ToString());
+    addElementWithText(doc, form, "RatingCERO"    , combCERO.SelectedIndex.ToString());
+    addElementWithText(doc, form, "RatingESRB"    , combESRB.SelectedIndex.ToString());
+    addElementWithText(doc, form, "RatingUSK"     , combUSK.SelectedIndex.ToString());
+    addElementWithText(doc, form, "RatingPEGI"    , combPEGI.SelectedIndex.ToString());
+    addElementWithText(doc, form, "RatingPEGI_PRT", combPEGI_PRT.SelectedIndex.ToString());
+    addElementWithText(doc, form, "RatingPEGI_BBFC", combPEGI_BBFC.SelectedIndex.ToString());
+    addElementWithText(doc, form, "RatingOFLC"    , combOFLC.SelectedIndex.ToString());
     addElementWithText(doc, form, "IsUGC", (cboxIsUGC.Checked==true) ? "Y" : "N");
     addElementWithText(doc, form, "IsPhotoEx", (cboxIsPhotoEx.Checked==true) ? "Y" : "N");
 
@@ -577,7 +550,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
       doc.Save(filename);
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       errMsg("一時情報の保存に失敗しました。",
              "Saving a temporary file failed.");
@@ -596,7 +569,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
       doc.Load(filename);
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       errMsg("一時情報の読み込みに失敗しました。",
              "Loading a temporary file failed.");
@@ -641,28 +614,8 @@ public partial class Form1 : System.Windows.Forms.Form
       parseTmp(root, "/MasterEditorTWL/Form/BackupOther", tboxBackupOther);
       tboxBackupOther.Enabled = true;
     }
-    {
-      RadioButton[] w3 = new RadioButton[2];
-      w3[0] = rSubmitHand;
-      w3[1] = rSubmitPost;
-      String[]      w4 = new String[2];
-      w4[0] = "Hand";
-      w4[1] = "Mail";
-      parseTmp(root, "/MasterEditorTWL/Form/SubmitWay"  , w3, w4);
-    }
-    {
-      RadioButton[] w3 = new RadioButton[4];
-      w3[0] = rUsageSale;
-      w3[1] = rUsageSample;
-      w3[2] = rUsageDst;
-      w3[3] = rUsageOther;
-      String[]      w4 = new String[4];
-      w4[0] = "Sale";
-      w4[1] = "Sample";
-      w4[2] = "Dst";
-      w4[3] = "Other";
-      parseTmp(root, "/MasterEditorTWL/Form/Purpose"    , w3, w4);
-    }
+    parseTmp(root, "/MasterEditorTWL/Form/SubmitWay", new RadioButton[] { rSubmitHand, rSubmitPost }, new String[] { "Hand", "Mail" });
+    parseTmp(root, "/MasterEditorTWL/Form/Purpose", new RadioButton[] { rUsageSale, rUsageSample, rUsageDst, rUsageOther }, new String[] { "Sale", "Sample", "Dst", "Other" });
     tboxUsageOther.Enabled = false;
     tboxUsageOther.Clear();
     if (rUsageOther.Checked == true)
@@ -714,17 +667,7 @@ public partial class Form1 : System.Windows.Forms.Form
     parseTmp(root, "/MasterEditorTWL/Form/Fax2"        , tboxFax2);
     parseTmp(root, "/MasterEditorTWL/Form/Mail2"       , tboxMail2);
     parseTmp(root, "/MasterEditorTWL/Form/NTSC2"       , tboxNTSC2);
-    {
-      RadioButton[] w3 = new RadioButton[3];
-      w3[0] = rIsWirelessIcon;
-      w3[1] = rIsWiFiIcon;
-      w3[2] = rIsNoIcon;
-      String[]      w4 = new String[3];
-      w4[0] = "Wireless";
-      w4[1] = "WiFi";
-      w4[2] = "None";
-      parseTmp(root, "/MasterEditorTWL/Form/DisplayIcon" , w3, w4);
-    }
+    parseTmp(root, "/MasterEditorTWL/Form/DisplayIcon", new RadioButton[] { rIsWirelessIcon, rIsWiFiIcon, rIsNoIcon }, new String[] { "Wireless", "WiFi", "None" });
     parseTmp(root, "/MasterEditorTWL/Form/IsEULA"      , cboxIsEULA);
     parseTmp(root, "/MasterEditorTWL/Form/Region"      , combRegion);
     parseTmp(root, "/MasterEditorTWL/Form/RatingCERO"  , combCERO);
@@ -744,7 +687,6 @@ public partial class Form1 : System.Windows.Forms.Form
   private bool parseTmp(XmlElement root, String xpath, DateTimePicker date)
   {
     string  val = null;
-    DateTime time;
 
     val = xpar(root, xpath);
     if ( string.IsNullOrEmpty(val) == true )
@@ -757,14 +699,12 @@ public partial class Form1 : System.Windows.Forms.Form
     Debug.WriteLine(val);
     try
     {
-      time       = DateTime.Parse(val);
-      date.Value = time;
+      date.Value = DateTime.Parse(val);
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       // 不正な値のときはデフォルト設定(現在の時刻)して終了。
-      time       = DateTime.Now;
-      date.Value = time;
+      date.Value = DateTime.Now;
       return false;
     }
 
@@ -850,7 +790,7 @@ public partial class Form1 : System.Windows.Forms.Form
   {
     const decimal defaultValue = 0;
     string val = null;
-    int int1;
+    int number;
 
     val = xpar(root, xpath);
     if ( string.IsNullOrEmpty(val) == true )
@@ -862,28 +802,22 @@ public partial class Form1 : System.Windows.Forms.Form
     // 各値を構文解析してフォームにセット
     try
     {
-      int1 = Int32.Parse(val);
-      if ((0 <= int1) && (int1 <= num.Maximum))
+      number = Int32.Parse(val);
+      if ((0 <= number) && (number <= num.Maximum))
       {
-        decimal dec1;
-        dec1 = int1;
-        num.Value = dec1;
+        num.Value = number;
         return true;
       }
       else
       {
-        decimal dec1;
-        dec1       = defaultValue;
-        num.Value  = dec1;
+        num.Value  = defaultValue;
         return false;
       }
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       // 不正な値のときはデフォルト設定して終了。
-      decimal dec1;
-      dec1       = defaultValue;
-      num.Value  = dec1;
+      num.Value  = defaultValue;
       return false;
     }
   }
@@ -891,7 +825,7 @@ public partial class Form1 : System.Windows.Forms.Form
   private bool parseTmp(XmlElement root, String xpath, ComboBox comb)
   {
     string val = null;
-    int int1;
+    int index;
 
     val = xpar(root, xpath);
     if ( string.IsNullOrEmpty(val) == true )
@@ -903,10 +837,10 @@ public partial class Form1 : System.Windows.Forms.Form
     // 各値を構文解析してフォームにセット
     try
     {
-      int1 = Int32.Parse(val);
-      if ((0 <= int1) && (int1 < comb.Items.Count))
+      index = Int32.Parse(val);
+      if ((0 <= index) && (index < comb.Items.Count))
       {
-        comb.SelectedIndex = int1;
+        comb.SelectedIndex = index;
         return true;
       }
       else
@@ -915,7 +849,7 @@ public partial class Form1 : System.Windows.Forms.Form
         return false;
       }
     }
-    catch ( Exception ex )
+    catch ( Exception )
     {
       // 不正な値のときはデフォルト設定して終了。
       comb.SelectedIndex = -1;
@@ -944,12 +878,8 @@ public partial class Form1 : System.Windows.Forms.Form
 
   private string getVersion()
   {
-    System.Version ver = null;
-    System.Reflection.Assembly asm = null;
-    asm = System.Reflection.Assembly.GetEntryAssembly();
-    ver = asm.GetName().Version;
-    string verText = ver.Major.ToString() + "." + ver.Minor.ToString();
-    return verText;
+    System.Version ver = System.Reflection.Assembly.GetEntryAssembly().GetName().Version;
+    return ver.Major.ToString() + "." + ver.Minor.ToString();
   }
 
   private void clearOtherForms()
@@ -968,8 +898,9 @@ public partial class Form1 : System.Windows.Forms.Form
 
   private void loadOtherForms()
   {
-    cboxIsUGC.Checked     = (bool)hIsCheckedUGC;
-    cboxIsPhotoEx.Checked = (bool)hIsCheckedPhotoEx;
+    cboxIsUGC.Checked     = hIsCheckedUGC;
+    cboxIsPhotoEx.Checked = hIsCheckedPhotoEx;
+
   }
 
   private void setSrlProperties()
