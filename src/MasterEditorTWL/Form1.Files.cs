@@ -84,7 +84,7 @@ public partial class Form1 : System.Windows.Forms.Form
       }
       try
       {
-        for (int i = 0; i < 6; i++)
+        for (int i = 0; i < hSrl.hMrcSpecialList.hShared2SizeArray.Length; i++)
         {
           uint sizeTmp = UInt32.Parse(xpar(root, "/init/shared2/size" + (i+1)));
           hSrl.hMrcSpecialList.hShared2SizeArray[i] = sizeTmp;
@@ -94,7 +94,7 @@ public partial class Form1 : System.Windows.Forms.Form
       {
         errMsg("設定ファイル中のShared2ファイルサイズが読み込めませんでした。サイズはすべて0とみなされます。",
                "One of shared2 file sizes can't be read from setting file. Therefore they are set by 0.");
-        for (int i = 0; i < 6; i++)
+        for (int i = 0; i < hSrl.hMrcSpecialList.hShared2SizeArray.Length; i++)
         {
           hSrl.hMrcSpecialList.hShared2SizeArray[i] = 0u;
         }
@@ -189,7 +189,7 @@ public partial class Form1 : System.Windows.Forms.Form
     tboxAccessOther.Text = ((uint)hSrl.hAccessOther).ToString("X8");
     TextBox[] shared2 = { tboxShared2Size0, tboxShared2Size1, tboxShared2Size2,
                           tboxShared2Size3, tboxShared2Size4, tboxShared2Size5 };
-    for (int i = 0; i < 6; i++)
+    for (int i = 0; i < shared2.Length; i++)
     {
       shared2[i].Text = hSrl.hShared2SizeArray[i].ToString();
     }

@@ -55,7 +55,7 @@ namespace MasterEditorTWL
 			this.hIsCheck = false;
 			this.hSDKVer = 0U;
 			this.hShared2SizeArray = new uint[6];
-			for (int i = 0; i < 6; i++)
+			for (int i = 0; i < this.hShared2SizeArray.Length; i++)
 			{
 				this.hShared2SizeArray[i] = 0U;
 			}

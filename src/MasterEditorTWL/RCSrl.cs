@@ -149,7 +149,7 @@ namespace MasterEditorTWL
             this.hIsWiFiIcon = (flags & 0x08) != 0;
             this.hIsWirelessIcon = (flags & 0x10) != 0;
             this.hIsWL = (flags & 0x40) != 0;
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < hShared2OffsetArray.Length; i++)
             {
                 this.hShared2SizeArray[i] = rom[hShared2OffsetArray[i]];
             }
@@ -188,7 +188,7 @@ namespace MasterEditorTWL
             this.hIsRegionAustralia = (region & 0x08) != 0;
 
             // レーティング
-            for (int k = 0; k < 10; k++)
+            for (int k = 0; k < this.hArrayParentalIndex.Length; k++)
             {
                 this.hArrayParentalIndex[k] = parentalIndex(k, rom[0x2F0 + k]);
             }
@@ -422,7 +422,7 @@ namespace MasterEditorTWL
                         "SDK Version", "SDK ver. " + sdk.Version + " differs from the specified version.", false, true));
                 }
             }
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < hShared2OffsetArray.Length; i++)
             {
                 uint off = (uint)hShared2OffsetArray[i];
                 if (this.hShared2SizeArray[i] != this.hMrcSpecialList.hShared2SizeArray[i])
