@@ -620,28 +620,28 @@ internal partial class Module1
 
     internal static unsafe void BuildCrc16Table(ushort* table)
     {
-        ushort num = 0;
-        while (num < 256)
+        ushort index = 0;
+        while (index < 256)
         {
-            ushort num2 = (ushort)(num << 8);
-            ushort num3 = 0;
-            while (num3 < 8)
+            ushort crc = (ushort)(index << 8);
+            ushort bit = 0;
+            while (bit < 8)
             {
-                if (0 != (num2 & 32768))
+                if (0 != (crc & 32768))
                 {
-                    num2 = (ushort)((num2 << 1) ^ 4129);
+                    crc = (ushort)((crc << 1) ^ 4129);
                 }
                 else
                 {
-                    num2 <<= 1;
+                    crc <<= 1;
                 }
 
-                num3 = (ushort)(num3 + 1);
+                bit = (ushort)(bit + 1);
             }
 
-            *table = num2;
+            *table = crc;
             table++;
-            num = (ushort)(num + 1);
+            index = (ushort)(index + 1);
         }
     }
 
