@@ -59,6 +59,10 @@ namespace MasterEditorTWL.Tests
                 p.Call("checkSrlForms");
                 Assert.False((bool)p.Call("isValidAffectRom"));
 
+                ComboBox region = p.Get<ComboBox>("combRegion");
+                region.SelectedIndex = -1;      // no region: the check reports it
+                Assert.False((bool)p.Call("checkBoxIndex", region, "リージョン", "Region", true));
+
                 p.Get<System.Collections.Generic.List<RCMrcError>>("hErrorList").Clear();
                 p.Srl.hErrorList.Add(new RCMrcError("SDKバージョン", 0, 0, "", "SDK Version", "", false, true));
                 Assert.False((bool)p.Call("isValidAffectRom"));

@@ -356,6 +356,7 @@ namespace MasterEditorTWL
 			if (box.SelectedIndex < 0)
 			{
 				hErrorList.Add(new RCMrcError(labelJ, 0u, 0u, msgJ, labelE, msgE, enableModify: true, affectRom));
+				return false;
 			}
 			return true;
 		}
